@@ -1,0 +1,92 @@
+using CalvoDex.App.Services;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Uno.UI.Helpers.Xaml;
+
+namespace CalvoDex.App.Themes;
+
+public sealed partial class DesktopThemeResources : global::Microsoft.UI.Xaml.ResourceDictionary
+{
+	private sealed partial class ResourceBuilders
+	{
+		internal object CreateControlTextStyle(object __ResourceOwner_1)
+		{
+			global::Microsoft.UI.Xaml.Style style = new global::Microsoft.UI.Xaml.Style{ TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBlock) };
+			global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase> style_Setters = style.Setters;
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = DesktopElementRole.Control }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_4 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_1 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontFamilyProperty }.ApplyThemeResourceUpdateValues("DesktopUiFontFamily", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopUiFontFamily", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_4.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_1));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_5 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_2 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontSizeProperty }.ApplyThemeResourceUpdateValues("DesktopControlTextSize", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopControlTextSize", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_5.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_2));
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty, Value = global::Microsoft.UI.Text.FontWeights.Normal }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_7 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_3 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty }.ApplyThemeResourceUpdateValues("DesktopTextBrush", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopTextBrush", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_7.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_3));
+			return global::GlobalStaticResources.__PreserveProperties(style);
+		}
+
+		internal object CreateEmphasisTextStyle(object __ResourceOwner_1)
+		{
+			global::Microsoft.UI.Xaml.Style style = new global::Microsoft.UI.Xaml.Style{ TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBlock) };
+			global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase> style_Setters = style.Setters;
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = DesktopElementRole.Emphasis }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_4 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_1 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty }.ApplyThemeResourceUpdateValues("DesktopEmphasisWeight", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopEmphasisWeight", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_4.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_1));
+			return global::GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(style, new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler1((__p1) => { __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopControlTextStyle", typeof(global::Microsoft.UI.Xaml.Style), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); })));
+		}
+
+		internal object CreateDataTextStyle(object __ResourceOwner_1)
+		{
+			global::Microsoft.UI.Xaml.Style style = new global::Microsoft.UI.Xaml.Style{ TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBlock) };
+			global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase> style_Setters = style.Setters;
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = DesktopElementRole.Data }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_4 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_1 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontFamilyProperty }.ApplyThemeResourceUpdateValues("DesktopUiFontFamily", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopUiFontFamily", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_4.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_1));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_5 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_2 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontSizeProperty }.ApplyThemeResourceUpdateValues("DesktopDataTextSize", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopDataTextSize", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_5.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_2));
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty, Value = global::Microsoft.UI.Text.FontWeights.Normal }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_7 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_3 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty }.ApplyThemeResourceUpdateValues("DesktopMutedBrush", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopMutedBrush", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_7.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_3));
+			return global::GlobalStaticResources.__PreserveProperties(style);
+		}
+
+		internal object CreateEmphasisDataTextStyle(object __ResourceOwner_1)
+		{
+			global::Microsoft.UI.Xaml.Style style = new global::Microsoft.UI.Xaml.Style{ TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBlock) };
+			global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase> style_Setters = style.Setters;
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = DesktopElementRole.EmphasisData }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_4 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_1 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty }.ApplyThemeResourceUpdateValues("DesktopEmphasisWeight", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopEmphasisWeight", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_4.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_1));
+			return global::GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(style, new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler1((__p1) => { __p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopDataTextStyle", typeof(global::Microsoft.UI.Xaml.Style), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); })));
+		}
+
+		internal object CreateReadingTextStyle(object __ResourceOwner_1)
+		{
+			global::Microsoft.UI.Xaml.Style style = new global::Microsoft.UI.Xaml.Style{ TargetType = typeof(global::Microsoft.UI.Xaml.Controls.TextBlock) };
+			global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase> style_Setters = style.Setters;
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = DesktopElementRole.Reading }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_4 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_1 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontFamilyProperty }.ApplyThemeResourceUpdateValues("DesktopReadingFontFamily", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopReadingFontFamily", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_4.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_1));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_5 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_2 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontSizeProperty }.ApplyThemeResourceUpdateValues("DesktopBodySize", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopBodySize", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_5.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_2));
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.FontWeightProperty, Value = global::Microsoft.UI.Text.FontWeights.Normal }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_7 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_3 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.LineHeightProperty }.ApplyThemeResourceUpdateValues("DesktopBodyLineHeight", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopBodyLineHeight", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_7.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_3));
+			style_Setters.Add(global::GlobalStaticResources.__PreserveProperties(new Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.TextWrappingProperty, Value = global::Microsoft.UI.Xaml.TextWrapping.Wrap }));
+			global::Microsoft.UI.Xaml.SetterBaseCollection style_Setters_Collection_8 = style.Setters;
+			global::Microsoft.UI.Xaml.Setter setter_XamlApply_5 = DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty }.ApplyThemeResourceUpdateValues("DesktopTextBrush", global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0((__p1) => { __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopTextBrush", typeof(object), global::GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()); }));
+			style_Setters_Collection_8.Add(global::GlobalStaticResources.__PreserveProperties(setter_XamlApply_5));
+			return global::GlobalStaticResources.__PreserveProperties(style);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml;
+
+namespace CalvoDex.App.Themes
+{
+	public sealed partial class DesktopWindowsSectionNavigation : ResourceDictionary
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Windows.Win32;
+
+internal unsafe partial interface IComIID
+{
+    internal abstract static ref readonly global::System.Guid Guid { get; }
+}

@@ -1,0 +1,37 @@
+using Uno;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.UI.DataBinding.UpdateTracker;
+using Uno.UI.Dispatching;
+using Uno.UI;
+using Uno.UI.Xaml;
+using System;
+using Uno.Foundation.Logging;
+namespace CalvoDex.PluginHost
+{
+	internal static class MetadataBuilder_266
+	{
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "`typeof(Exception)` emits IL2026 because of `Exception.TargetSite`, which is not used.")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => 
+			Build(null);
+
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "`typeof(Exception)` emits IL2026 because of `Exception.TargetSite`, which is not used.")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "`typeof(Type)` emits IL2111 because of `Type.TypeInitializer`, which is not used.")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			global::Uno.UI.DataBinding.BindableType t = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 132, type: typeof(global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator));
+			global::CalvoDex.PluginHost.MetadataBuilder_264.Build(t);
+			if (parent == null)
+			{
+				t.AddActivator(CreateInstance);
+			}
+			return t;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Microsoft.UI.Xaml.Controls.NavigationViewItemSeparator();
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using Uno;
+using Uno.Extensions;
+using Uno.UI.DataBinding;
+using Uno.UI.DataBinding.UpdateTracker;
+using Uno.UI.Dispatching;
+using Uno.UI;
+using Uno.UI.Xaml;
+using System;
+using Uno.Foundation.Logging;
+namespace CalvoDex.PluginHost
+{
+	internal static class MetadataBuilder_271
+	{
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "`typeof(Exception)` emits IL2026 because of `Exception.TargetSite`, which is not used.")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => 
+			Build(null);
+
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "`typeof(Exception)` emits IL2026 because of `Exception.TargetSite`, which is not used.")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "`typeof(Type)` emits IL2111 because of `Type.TypeInitializer`, which is not used.")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			global::Uno.UI.DataBinding.BindableType t = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 131, type: typeof(global::Microsoft.UI.Xaml.Controls.Page));
+			global::CalvoDex.PluginHost.MetadataBuilder_272.Build(t);
+			if (parent == null)
+			{
+				t.AddActivator(CreateInstance);
+			}
+			t.AddProperty("NavigationCacheMode", typeof(global::Microsoft.UI.Xaml.Navigation.NavigationCacheMode), GetNavigationCacheMode, SetNavigationCacheMode);
+			t.AddProperty(global::Microsoft.UI.Xaml.Controls.Page.TopAppBarProperty, typeof(global::Microsoft.UI.Xaml.Controls.AppBar));
+			t.AddProperty(global::Microsoft.UI.Xaml.Controls.Page.BottomAppBarProperty, typeof(global::Microsoft.UI.Xaml.Controls.AppBar));
+			t.AddProperty(global::Microsoft.UI.Xaml.Controls.Page.FrameProperty, typeof(global::Microsoft.UI.Xaml.Controls.Frame));
+			return t;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Microsoft.UI.Xaml.Controls.Page();
+		}
+		private static object GetNavigationCacheMode(object instance, global::Microsoft.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			var typedInstance = (global::Microsoft.UI.Xaml.Controls.Page)instance;
+			return typedInstance.NavigationCacheMode;
+		}
+		private static void SetNavigationCacheMode(object instance, object value, global::Microsoft.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		{
+			if (value != null)
+			{
+				var typedInstance = (global::Microsoft.UI.Xaml.Controls.Page)instance;
+				typedInstance.NavigationCacheMode = (global::Microsoft.UI.Xaml.Navigation.NavigationCacheMode)value;
+			}
+		}
+	}
+}
