@@ -5,7 +5,7 @@ using System.Text.Json.Serialization;
 
 namespace CalvoDex.Updates;
 
-public enum UpdateErrorKind { InvalidVersion, InvalidManifest, ManifestTooLarge, SignatureTooLarge, InvalidSignature, SignatureVersion, MissingPublicKey, PublicKeyVersion, CountersignatureRequired, PackageTooLarge, UrlRejected, DownloadStalled, DownloadIncomplete, SizeMismatch, HashMismatch, FileSystem, UnsafeArchive, InvalidPackage, InstallFailure, BootstrapFailure, ApplyInProgress, Blocked, LockUnavailable, CorruptMetadata, RollbackFailure, RestartFailure }
+public enum UpdateErrorKind { InvalidVersion, InvalidManifest, ManifestTooLarge, SignatureTooLarge, InvalidSignature, SignatureVersion, MissingPublicKey, PublicKeyVersion, CountersignatureRequired, PackageTooLarge, UrlRejected, DownloadStalled, DownloadIncomplete, SizeMismatch, HashMismatch, FileSystem, UnsafeArchive, InvalidPackage, InstallFailure, BootstrapFailure, ApplyInProgress, Blocked, LockUnavailable, CorruptMetadata, RollbackFailure, RestartFailure, Network, InvalidArchive, ArchiveLimitExceeded, RequiredFileMissing, TargetExists, ContentTypeMismatch }
 
 public sealed class UpdateException(UpdateErrorKind kind, string message, Exception? innerException = null) : Exception(message, innerException)
 {
