@@ -7,7 +7,7 @@ namespace CalvoDex.Plugin.Base.Services;
 internal static class PersonalRecordReader
 {
     internal static async Task<IReadOnlyList<int>> ReadAnimeIdsAsync(
-        SqliteConnection connection, SqliteTransaction transaction, CancellationToken ct, int? requestedId = null)
+        SqliteConnection connection, SqliteTransaction? transaction, CancellationToken ct, int? requestedId = null)
     {
         using SqliteCommand command = connection.CreateCommand();
         command.Transaction = transaction;

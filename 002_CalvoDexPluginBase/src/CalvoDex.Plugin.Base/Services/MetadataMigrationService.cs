@@ -66,7 +66,7 @@ public sealed class PublicIdMigrationService
     {
         using (var connection = await _db.OpenAsync(ct).ConfigureAwait(false))
         {
-            var version = await PersonalDatabaseSchema.GetSchemaVersionAsync(connection).ConfigureAwait(false);
+            var version = await DatabaseSchema.GetSchemaVersionAsync(connection).ConfigureAwait(false);
             if (version == 8)
             {
                 var input = await ReadInputAsync(connection, null, ct).ConfigureAwait(false);
@@ -77,7 +77,7 @@ public sealed class PublicIdMigrationService
             {
                 throw new InvalidDataException($"无法从数据库版本 {version} 进行公共 ID 迁移。");
             }
-            await PersonalDatabaseSchema.RunMigrationsAsync(connection).ConfigureAwait(false);
+            await DatabaseSchema.RunMigrationsAsync(connection).ConfigureAwait(false);
         }
         await WritePlayerMapAsync(ct).ConfigureAwait(false);
     }

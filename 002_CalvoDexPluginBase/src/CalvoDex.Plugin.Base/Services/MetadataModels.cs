@@ -9,4 +9,5 @@ internal sealed record MetadataSearchCapability(string SearchVersion, bool Compl
 internal sealed class MetadataCapabilities : MetadataResponse
 {
     public MetadataVersionData? Data { get; set; }
+    public List<string> Features { get; set; } = [];
 }

@@ -8,6 +8,15 @@ internal sealed record SearchContext(string? DataVersion, string SearchVersion, 
 
 internal sealed class MetadataSearchPage : MetadataResponse
 {
+    public MetadataSearchPage() { }
+
+    public MetadataSearchPage(List<MetadataSearchEntry> items, int total, int offset, string searchVersion,
+        int? maxAgeSeconds, bool complete, string asOf, DateTimeOffset fetchedAt)
+        => (Items, Total, Offset, SearchVersion, MaxAgeSeconds, Complete, AsOf, FetchedAt) =
+            (items, total, offset, searchVersion, maxAgeSeconds, complete, asOf, fetchedAt);
+
+    public int Offset { get; set; }
+    public int? MaxAgeSeconds { get; set; }
     public string SearchVersion { get; set; } = "";
     public string AsOf { get; set; } = "";
     public int Total { get; set; }
