@@ -16,7 +16,7 @@ namespace CalvoDex.Plugin.Base.Services;
 public sealed class MetadataDataSource : IAnimeDataSource, IMetadataCacheScope
 {
     private const int PageSize = 20;
-    private const string ImageBaseUrl = "https://img.metadata.example:38443";
+    private static string ImageBaseUrl => MetadataServiceSettings.ImageBaseUrl;
     private static readonly JsonSerializerOptions JsonOptions = new(JsonSerializerDefaults.Web);
     private static readonly HashSet<string> StudioRoles = new(StringComparer.Ordinal)
     {

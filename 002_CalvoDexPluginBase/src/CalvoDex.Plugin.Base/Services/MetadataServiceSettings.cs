@@ -5,8 +5,12 @@ namespace CalvoDex.Plugin.Base.Services;
 
 internal static class MetadataServiceSettings
 {
-    internal const string QueryBaseUrl = "https://api.metadata.example:38443";
-    internal const string ImageBaseUrl = "https://img.metadata.example:38443";
+    // One setting points queries and images at a replacement server, e.g. http://127.0.0.1:5080.
+    internal const string ServiceUrlVariable = "CALVODEX_METADATA_URL";
+    internal static string QueryBaseUrl => ServiceUrl ?? "https://api.metadata.example:38443";
+    internal static string ImageBaseUrl => ServiceUrl ?? "https://img.metadata.example:38443";
+    private static string? ServiceUrl =>
+        Environment.GetEnvironmentVariable(ServiceUrlVariable) is { Length: > 0 } url ? url.TrimEnd('/') : null;
     internal const string ClientName = "CalvoDexMetadata";
 
     internal static void ConfigureClient(HttpClient client)
