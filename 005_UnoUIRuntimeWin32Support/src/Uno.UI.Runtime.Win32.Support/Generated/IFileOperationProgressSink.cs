@@ -4,6 +4,7 @@ using System.Runtime.Versioning;
 using Windows.Win32.Foundation;
 
 namespace Windows.Win32.UI.Shell;
+using System = global::System;
 [Guid("04B0F1A7-9490-44BC-96E1-4296A31252E2")]
 [SupportedOSPlatform("windows6.0.6000")]
 [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
