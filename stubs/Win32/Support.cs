@@ -1,6 +1,7 @@
 // Stand-in for the CsWin32 support types that 005's generated files use and no first-commit file holds
 // (generic IVTable, ComHelpers.UnwrapCCW, VariableLengthInlineArray<T>, the SafeHandle classes).
 // Written here from what the callers need; compile-only: Win32 is absent on this machine and nothing runs it.
+#pragma warning disable CS0649, CA1416 // interop: fields written by native code; Windows-only calls in Windows-only handle classes
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
