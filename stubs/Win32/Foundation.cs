@@ -30,8 +30,6 @@ namespace Windows.Win32.Foundation
 			Marshal.ThrowExceptionForHR(this.Value, errorInfo);
 			return this;
 		}
-
-		public override string ToString() => $"0x{this.Value:X8}";
 	}
 
 	/// <summary>The 4-byte Win32 BOOL: 0 is false, anything else true.</summary>
@@ -63,11 +61,6 @@ namespace Windows.Win32.Foundation
 		public static explicit operator BSTR(char* value) => new BSTR(value);
 
 		public static explicit operator nint(BSTR value) => (nint)value.Value;
-
-		/// <summary>The length in characters, read from the 4-byte byte count before the string.</summary>
-		internal int Length => this.Value is null ? 0 : checked((int)(*(((uint*)this.Value) - 1) / sizeof(char)));
-
-		public override string? ToString() => this.Value is null ? null : new string(this.Value, 0, this.Length);
 	}
 
 	internal readonly unsafe struct PCSTR
