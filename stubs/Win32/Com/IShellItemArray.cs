@@ -31,7 +31,7 @@ internal unsafe partial struct IShellItemArray
 
 	internal HRESULT GetPropertyDescriptionList(global::Windows.Win32.UI.Shell.PropertiesSystem.PROPERTYKEY* keyType, global::System.Guid* riid, void** ppv) => ((Vtbl*)this.lpVtbl)->GetPropertyDescriptionList_6((IShellItemArray*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), keyType, riid, ppv);
 
-	internal HRESULT GetAttributes(SIATTRIBFLAGS p0, SFGAO_FLAGS p1, global::Windows.Win32.System.SystemServices.SFGAO_FLAGS* p2) => ((Vtbl*)this.lpVtbl)->GetAttributes_7((IShellItemArray*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0, p1, p2);
+	internal HRESULT GetAttributes(SIATTRIBFLAGS AttribFlags, SFGAO_FLAGS sfgaoMask, global::Windows.Win32.System.SystemServices.SFGAO_FLAGS* psfgaoAttribs) => ((Vtbl*)this.lpVtbl)->GetAttributes_7((IShellItemArray*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), AttribFlags, sfgaoMask, psfgaoAttribs);
 
 	internal HRESULT GetCount(uint* pdwNumItems) => ((Vtbl*)this.lpVtbl)->GetCount_8((IShellItemArray*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pdwNumItems);
 }
