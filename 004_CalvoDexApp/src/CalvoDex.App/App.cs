@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using CalvoDex.App.Services;
+using CalvoDex.Contracts;
+using CalvoDex.Plugin.Base.Services;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
+using Serilog;
+
+namespace CalvoDex.App;
+
+/// <summary>
+/// 程序本体：建立服务、初始化数据库、打开主窗口。
+/// 数据目录为本机应用数据下的 CalvoDex；环境变量 CALVODEX_DATA_DIR 可另指（测试用）。
+/// </summary>
+public sealed partial class App : Application
+{
+    internal const string DataDirectoryVariable = "CALVODEX_DATA_DIR";
+
+    private readonly ServiceProvider _services;
+
+    public App()
+    {
+        DataDirectory = Environment.GetEnvironmentVariable(DataDirectoryVariable) is { Length: > 0 } overridden
+            ? overridden
+            : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "CalvoDex");
+        Directory.CreateDirectory(DataDirectory);
+        var services = new ServiceCollection();
+        services.AddSingleton<IAppDataPaths>(new AppDataPaths(DataDirectory));
+        services.AddSingleton(provider => PluginBaseServices.Create(provider.GetRequiredService<IAppDataPaths>()));
+        services.AddSingleton<DatabaseService>();
+        _services = services.BuildServiceProvider();
+    }
+
+    /// <summary>程序自带的插件（设置页从中收集插件的设置入口）。</summary>
+    public static IReadOnlyList<BuiltInPlugin> Plugins { get; } = [];
+
+    /// <summary>最近一次检查更新得到的最新版本。</summary>
+    public static string? LatestVersion { get; set; }
+
+    internal string DataDirectory { get; }
+    internal IServiceProvider Services => _services;
+    internal Window? MainWindow { get; private set; }
+    internal Task Launch { get; private set; } = Task.CompletedTask;
+
+    protected override void OnLaunched(LaunchActivatedEventArgs args)
+    {
+        Launch = LaunchAsync();
+        DesktopUiWork.Track(Launch);
+    }
+
+    private async Task LaunchAsync()
+    {
+        try
+        {
+            await DatabaseStartup.InitializeAsync(_services);
+        }
+        catch (Exception failure)
+        {
+            Log.Fatal(failure, "数据库初始化失败");
+            RequestExit();
+            throw;
+        }
+
+        MainWindow = new Window { Title = "CalvoDex" };
+        AppServices.MainWindow = MainWindow;
+        MainWindow.SetWindowIcon();
+        MainWindow.Activate();
+    }
+
+    public void RequestExit()
+    {
+        Exit();
+    }
+}
