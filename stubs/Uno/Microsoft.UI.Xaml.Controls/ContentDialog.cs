@@ -17,6 +17,14 @@ namespace Microsoft.UI.Xaml.Controls
         public bool Cancel { get; set; }
     }
 
+    public sealed class ContentDialogClosingEventArgs
+    {
+        internal ContentDialogClosingEventArgs(ContentDialogResult result) => Result = result;
+
+        public ContentDialogResult Result { get; }
+        public bool Cancel { get; set; }
+    }
+
     public class ContentDialog : ContentControl
     {
         private readonly Button _primary = new() { Name = "PrimaryButton" };
@@ -43,6 +51,7 @@ namespace Microsoft.UI.Xaml.Controls
         public event Windows.Foundation.TypedEventHandler<ContentDialog, ContentDialogButtonClickEventArgs> PrimaryButtonClick;
         public event Windows.Foundation.TypedEventHandler<ContentDialog, ContentDialogButtonClickEventArgs> SecondaryButtonClick;
         public event Windows.Foundation.TypedEventHandler<ContentDialog, ContentDialogButtonClickEventArgs> CloseButtonClick;
+        public event Windows.Foundation.TypedEventHandler<ContentDialog, ContentDialogClosingEventArgs> Closing;
 
         internal override IEnumerable<UIElement> GetChildren()
         {
@@ -75,6 +84,9 @@ namespace Microsoft.UI.Xaml.Controls
         private void Finish(ContentDialogResult result)
         {
             if (_showing is null) return;
+            var closing = new ContentDialogClosingEventArgs(result);
+            Closing?.Invoke(this, closing);
+            if (closing.Cancel) return;
             var showing = _showing;
             _showing = null;
             _popup.IsOpen = false;
