@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Windows.UI.Text;
 
-namespace Microsoft.UI.Xaml.Controls
+namespace Microsoft.UI.Xaml
 {
     public class FrameworkTemplate : DependencyObject
     {
@@ -19,7 +19,10 @@ namespace Microsoft.UI.Xaml.Controls
 
         internal UIElement Build() => _build?.Invoke();
     }
+}
 
+namespace Microsoft.UI.Xaml.Controls
+{
     public sealed class ControlTemplate : FrameworkTemplate
     {
         public ControlTemplate() { }
@@ -71,8 +74,6 @@ namespace Microsoft.UI.Xaml.Controls
         }
     }
 
-    public enum FocusState { Unfocused, Pointer, Keyboard, Programmatic }
-
     public class ContentControl : Control
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Of<ContentControl, object>(nameof(Content));
@@ -113,7 +114,7 @@ namespace Microsoft.UI.Xaml.Controls
         }
     }
 
-    public class Page : UserControl
+    public partial class Page : UserControl
     {
         protected virtual void OnNavigatedTo(Microsoft.UI.Xaml.Navigation.NavigationEventArgs e) { }
         protected virtual void OnNavigatedFrom(Microsoft.UI.Xaml.Navigation.NavigationEventArgs e) { }
@@ -145,7 +146,7 @@ namespace Microsoft.UI.Xaml.Controls
         public int MaxLines { get; set; }
     }
 
-    public class RichTextBlock : FrameworkElement
+    public partial class RichTextBlock : FrameworkElement
     {
         public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Of<RichTextBlock, FontFamily>(nameof(FontFamily));
 

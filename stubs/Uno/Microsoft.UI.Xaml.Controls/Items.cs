@@ -11,7 +11,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace Microsoft.UI.Xaml
 {
-    public class DataTemplate : Microsoft.UI.Xaml.Controls.FrameworkTemplate
+    public partial class DataTemplate : Microsoft.UI.Xaml.FrameworkTemplate
     {
         public DataTemplate() { }
         public DataTemplate(Func<UIElement> build) : base(build) { }

@@ -77,7 +77,7 @@ namespace Microsoft.UI.Xaml.Controls
         public GridLength Width { get; set; } = new(1, GridUnitType.Star);
     }
 
-    public sealed class RowDefinition
+    public sealed partial class RowDefinition
     {
         public GridLength Height { get; set; } = new(1, GridUnitType.Star);
     }

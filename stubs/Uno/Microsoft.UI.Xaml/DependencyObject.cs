@@ -91,7 +91,7 @@ namespace Microsoft.UI.Xaml
             => Register(name, typeof(TValue), typeof(TOwner), new PropertyMetadata(defaultValue));
     }
 
-    public class DependencyObject
+    public partial class DependencyObject
     {
         private readonly Dictionary<DependencyProperty, object> _values = new();
         private readonly List<(long Token, DependencyProperty Property, DependencyPropertyChangedCallback Callback)> _callbacks = new();

@@ -56,7 +56,7 @@ namespace Microsoft.UI.Xaml
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public sealed class Setter
+    public sealed partial class Setter
     {
         public Setter() { }
         public Setter(DependencyProperty property, object value) { Property = property; Value = value; }

@@ -8,7 +8,7 @@ using Microsoft.UI.Xaml.Media;
 
 namespace Microsoft.UI.Xaml
 {
-    public class UIElement : DependencyObject
+    public partial class UIElement : DependencyObject
     {
         public static readonly DependencyProperty VisibilityProperty = DependencyProperty.Of<UIElement, Visibility>(nameof(Visibility));
         public static readonly DependencyProperty OpacityProperty = DependencyProperty.Of<UIElement, double>(nameof(Opacity), 1d);
@@ -117,7 +117,6 @@ namespace Microsoft.UI.Xaml
         public bool IsLoaded { get; private set; }
         public double ActualWidth => double.IsNaN(Width) ? 0 : Width;
         public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
-        public global::Windows.Foundation.Size DesiredSize { get; private set; }
 
         public event RoutedEventHandler Loaded;
         public event RoutedEventHandler Unloaded;

@@ -3,7 +3,7 @@ using System;
 
 namespace Windows.Foundation
 {
-    public struct Size
+    public partial struct Size
     {
         public Size(double width, double height) { Width = width; Height = height; }
 
