@@ -31,7 +31,23 @@ public sealed partial class App : Application
         services.AddSingleton<IAppDataPaths>(new AppDataPaths(DataDirectory));
         services.AddSingleton(provider => PluginBaseServices.Create(provider.GetRequiredService<IAppDataPaths>()));
         services.AddSingleton<DatabaseService>();
+        services.AddSingleton(new DesktopSettingsStore(DataDirectory));
+        services.AddSingleton(provider => new ThemeService(provider.GetRequiredService<DatabaseService>()));
+        services.AddSingleton<PluginContributionRegistry>();
+        services.AddSingleton(provider => new PluginManagementService(
+            Path.Combine(DataDirectory, "Plugins"), provider.GetRequiredService<PluginContributionRegistry>()));
+        services.AddSingleton(InstalledAppContext.Current);
+        services.AddSingleton(new InstalledUpdateService(InstalledAppContext.Current.InstallRoot ?? AppContext.BaseDirectory, DataDirectory));
+        services.AddSingleton(new RollbackDataStore(DataDirectory));
+        services.AddSingleton(provider => new AppUpdateCheckService(
+            provider.GetRequiredService<DesktopSettingsStore>(), provider.GetRequiredService<InstalledAppContext>()));
+        services.AddSingleton(provider => new PageFactory(provider));
         _services = services.BuildServiceProvider();
+        DesktopServices.Plugins = _services.GetRequiredService<PluginManagementService>();
+        DesktopServices.Settings = _services.GetRequiredService<DesktopSettingsStore>();
+        DesktopThemeServices.Settings = _services.GetRequiredService<ThemeService>();
+        DesktopInstalledUpdateServices.Service = _services.GetRequiredService<InstalledUpdateService>();
+        DesktopOptionalRollbackDataServices.Store = _services.GetRequiredService<RollbackDataStore>();
     }
 
     /// <summary>程序自带的插件（设置页从中收集插件的设置入口）。</summary>
@@ -44,6 +60,8 @@ public sealed partial class App : Application
     internal IServiceProvider Services => _services;
     internal Window? MainWindow { get; private set; }
     internal Task Launch { get; private set; } = Task.CompletedTask;
+    internal bool KeepInTrayOnClose { get; private set; }
+    private bool _exitRequested;
 
     protected override void OnLaunched(LaunchActivatedEventArgs args)
     {
@@ -64,14 +82,39 @@ public sealed partial class App : Application
             throw;
         }
 
+        var theme = _services.GetRequiredService<ThemeService>();
+        await theme.LoadAsync();
+        KeepInTrayOnClose = (await _services.GetRequiredService<DesktopSettingsStore>().LoadAsync()).KeepInTrayOnClose;
         MainWindow = new Window { Title = "CalvoDex" };
+        theme.Window = MainWindow;
+        MainWindow.Closed += OnMainWindowClosed;
         AppServices.MainWindow = MainWindow;
         MainWindow.SetWindowIcon();
+        MainWindow.Content = _services.GetRequiredService<PageFactory>().CreatePage(typeof(Views.SettingPage));
         MainWindow.Activate();
+    }
+
+    // 驻留托盘时，关闭主窗口只是把它藏起来；RequestExit 才真正退出。
+    private void OnMainWindowClosed(object sender, WindowEventArgs args)
+    {
+        if (KeepInTrayOnClose && !_exitRequested)
+        {
+            args.Handled = true;
+            MainWindow!.AppWindow.Hide();
+        }
+    }
+
+    public static Task ApplyKeepInTrayAsync(bool keepRunning) => ((App)Current).SetKeepInTrayOnCloseAsync(keepRunning);
+
+    public async Task SetKeepInTrayOnCloseAsync(bool keepRunning)
+    {
+        await _services.GetRequiredService<DesktopSettingsStore>().UpdateAsync(settings => settings with { KeepInTrayOnClose = keepRunning });
+        KeepInTrayOnClose = keepRunning;
     }
 
     public void RequestExit()
     {
+        _exitRequested = true;
         Exit();
     }
 }

@@ -83,6 +83,7 @@ namespace Microsoft.UI.Xaml.Controls
         public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => Get<DataTemplate>(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
         public Style ItemContainerStyle { get; set; }
+        public ItemsPanelTemplate ItemsPanel { get; set; }
 
         public DependencyObject ContainerFromIndex(int index) => index >= 0 && index < _containers.Count ? _containers[index] : null;
 

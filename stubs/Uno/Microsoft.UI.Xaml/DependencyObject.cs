@@ -91,9 +91,11 @@ namespace Microsoft.UI.Xaml
             => Register(name, typeof(TValue), typeof(TOwner), new PropertyMetadata(defaultValue));
     }
 
-    public class DependencyObject
+    public class DependencyObject : Uno.UI.DataBinding.IWeakReferenceProvider
     {
         private readonly Dictionary<DependencyProperty, object> _values = new();
+        private readonly Dictionary<DependencyProperty, object> _styleValues = new();
+        private Uno.UI.DataBinding.ManagedWeakReference _weakReference;
         private readonly List<(long Token, DependencyProperty Property, DependencyPropertyChangedCallback Callback)> _callbacks = new();
         private long _nextToken;
 
@@ -105,7 +107,32 @@ namespace Microsoft.UI.Xaml
         public DispatcherQueue DispatcherQueue { get; }
 
         public object GetValue(DependencyProperty dp)
-            => _values.TryGetValue(dp, out var value) ? value : dp.GetDefaultValue();
+        {
+            if (_values.TryGetValue(dp, out var value)) return value;
+            if (_styleValues.TryGetValue(dp, out value)) return value;
+            return GetInheritedOrDefault(dp);
+        }
+
+        // Stand-in hook: a value neither set locally nor by a style (inherited DataContext, default).
+        internal virtual object GetInheritedOrDefault(DependencyProperty dp) => dp.GetDefaultValue();
+
+        Uno.UI.DataBinding.ManagedWeakReference Uno.UI.DataBinding.IWeakReferenceProvider.WeakReference
+            => _weakReference ??= new Uno.UI.DataBinding.ManagedWeakReference(this);
+
+        // Values a style sets: below local values, above defaults (ReadLocalValue does not see them).
+        internal void SetStyleValues(IEnumerable<KeyValuePair<DependencyProperty, object>> values)
+        {
+            var properties = new HashSet<DependencyProperty>(_styleValues.Keys);
+            var old = new Dictionary<DependencyProperty, object>();
+            foreach (var property in properties) old[property] = GetValue(property);
+            _styleValues.Clear();
+            foreach (var entry in values)
+            {
+                if (!old.ContainsKey(entry.Key)) old[entry.Key] = GetValue(entry.Key);
+                _styleValues[entry.Key] = entry.Value;
+            }
+            foreach (var entry in old) Changed(entry.Key, entry.Value, GetValue(entry.Key));
+        }
 
         public void SetValue(DependencyProperty dp, object value)
         {
@@ -114,11 +141,17 @@ namespace Microsoft.UI.Xaml
             Changed(dp, old, value);
         }
 
+        // Stand-in hook: the effective value of an inherited property changed above this object.
+        internal void RaiseInheritedChanged(DependencyProperty dp, object old)
+        {
+            if (!_values.ContainsKey(dp)) Changed(dp, old, GetValue(dp));
+        }
+
         public void ClearValue(DependencyProperty dp)
         {
             if (!_values.TryGetValue(dp, out var old)) return;
             _values.Remove(dp);
-            Changed(dp, old, dp.GetDefaultValue());
+            Changed(dp, old, GetValue(dp));
         }
 
         public object ReadLocalValue(DependencyProperty dp)
@@ -134,7 +167,7 @@ namespace Microsoft.UI.Xaml
         public void UnregisterPropertyChangedCallback(DependencyProperty dp, long token)
             => _callbacks.RemoveAll(entry => entry.Token == token && entry.Property == dp);
 
-        private void Changed(DependencyProperty dp, object old, object value)
+        internal void Changed(DependencyProperty dp, object old, object value)
         {
             if (Equals(old, value)) return;
             var args = new DependencyPropertyChangedEventArgs(dp, old, value);
@@ -150,5 +183,23 @@ namespace Microsoft.UI.Xaml
         internal virtual void OnPropertyChanged(DependencyPropertyChangedEventArgs args) { }
 
         internal T Get<T>(DependencyProperty dp) => (T)GetValue(dp);
+    }
+}
+
+namespace Uno.UI.DataBinding
+{
+    public interface IWeakReferenceProvider
+    {
+        ManagedWeakReference WeakReference { get; }
+    }
+
+    public sealed class ManagedWeakReference
+    {
+        private readonly System.WeakReference<object> _target;
+
+        internal ManagedWeakReference(object target) => _target = new(target);
+
+        public object Target => _target.TryGetTarget(out var target) ? target : null;
+        public bool IsAlive => _target.TryGetTarget(out _);
     }
 }

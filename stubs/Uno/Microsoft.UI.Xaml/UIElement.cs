@@ -41,14 +41,18 @@ namespace Microsoft.UI.Xaml
         {
             if (child is not UIElement element) return;
             element.VisualParent?.DetachChild(element);
+            var oldContext = element.GetValue(FrameworkElement.DataContextProperty);
             element.VisualParent = this;
+            element.RaiseInheritedChanged(FrameworkElement.DataContextProperty, oldContext);
             if (IsInLiveTree) element.EnterTree();
         }
 
         internal void DetachChild(object child)
         {
             if (child is not UIElement element || element.VisualParent != this) return;
+            var oldContext = element.GetValue(FrameworkElement.DataContextProperty);
             element.VisualParent = null;
+            element.RaiseInheritedChanged(FrameworkElement.DataContextProperty, oldContext);
             if (element.IsInLiveTree) element.LeaveTree();
         }
 
@@ -119,6 +123,9 @@ namespace Microsoft.UI.Xaml
         public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
         public global::Windows.Foundation.Size DesiredSize { get; private set; }
 
+        private Dictionary<DependencyProperty, Microsoft.UI.Xaml.Data.BindingBase> _bindings;
+
+        public event Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
         public event RoutedEventHandler Loaded;
         public event RoutedEventHandler Unloaded;
         public event SizeChangedEventHandler SizeChanged;
@@ -135,6 +142,31 @@ namespace Microsoft.UI.Xaml
             return null;
         }
 
+        // Called by generated code once an element is set up; nothing to finish in the stand-in.
+        public void CreationComplete() { }
+
+        // The binding's path is read from its Source, or else from the DataContext, whenever that changes.
+        public void SetBinding(DependencyProperty dp, Microsoft.UI.Xaml.Data.BindingBase binding)
+        {
+            (_bindings ??= new())[dp] = binding;
+            UpdateBinding(dp, binding);
+        }
+
+        private void UpdateBinding(DependencyProperty dp, Microsoft.UI.Xaml.Data.BindingBase binding)
+        {
+            if (binding is not Microsoft.UI.Xaml.Data.Binding { } single) return;
+            var value = single.Source ?? DataContext;
+            if (value is null && single.Source is null) return;
+            foreach (var name in (single.Path?.Path ?? string.Empty).Split('.', StringSplitOptions.RemoveEmptyEntries))
+            {
+                value = value?.GetType().GetProperty(name)?.GetValue(value);
+            }
+            SetValue(dp, value ?? dp.GetDefaultValue());
+        }
+
+        internal override object GetInheritedOrDefault(DependencyProperty dp)
+            => dp == DataContextProperty && VisualParent is FrameworkElement parent ? parent.DataContext : base.GetInheritedOrDefault(dp);
+
         public void Measure(global::Windows.Foundation.Size availableSize) => DesiredSize = MeasureOverride(availableSize);
 
         protected virtual global::Windows.Foundation.Size MeasureOverride(global::Windows.Foundation.Size availableSize)
@@ -142,6 +174,7 @@ namespace Microsoft.UI.Xaml
 
         internal override void OnEnteredTree()
         {
+            Loading?.Invoke(this, null);
             IsLoaded = true;
             Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
             if (ActualWidth > 0 || ActualHeight > 0)
@@ -157,6 +190,29 @@ namespace Microsoft.UI.Xaml
         internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
         {
             base.OnPropertyChanged(args);
+            if (args.Property == DataContextProperty)
+            {
+                if (_bindings is not null)
+                {
+                    foreach (var binding in new List<KeyValuePair<DependencyProperty, Microsoft.UI.Xaml.Data.BindingBase>>(_bindings))
+                        UpdateBinding(binding.Key, binding.Value);
+                }
+                foreach (var child in GetChildren()) child.RaiseInheritedChanged(DataContextProperty, args.OldValue);
+            }
+            if (args.Property == StyleProperty)
+            {
+                var values = new Dictionary<DependencyProperty, object>();
+                var chain = new List<Style>();
+                for (var style = (Style)args.NewValue; style is not null; style = style.BasedOn) chain.Insert(0, style);
+                foreach (var style in chain)
+                {
+                    foreach (var setter in style.Setters)
+                    {
+                        if (setter.Property is not null) values[setter.Property] = setter.Value;
+                    }
+                }
+                SetStyleValues(values);
+            }
             if (IsLoaded && (args.Property == WidthProperty || args.Property == HeightProperty))
             {
                 var previous = args.Property == WidthProperty
