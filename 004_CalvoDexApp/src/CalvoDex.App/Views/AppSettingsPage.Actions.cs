@@ -224,8 +224,7 @@ public sealed partial class AppSettingsPage
     {
         return RunOperationAsync("打开链接失败", async (visit, _) =>
         {
-            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
-            await Task.CompletedTask;
+            await global::Windows.System.Launcher.LaunchUriAsync(new Uri(url));
         });
     }
 }

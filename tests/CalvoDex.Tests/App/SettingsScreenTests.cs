@@ -1,0 +1,160 @@
+using CalvoDex.App.Services;
+using Microsoft.Data.Sqlite;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+
+namespace CalvoDex.Tests.App;
+
+[Collection(UiCollection.Name)]
+public sealed class SettingsScreenTests
+{
+    private static string NewDataFolder() => Directory.CreateTempSubdirectory("calvodex-settings-").FullName;
+
+    private static async Task<string?> ReadConfigAsync(string data, string key)
+    {
+        await using var connection = new SqliteConnection($"Data Source={Path.Combine(data, "CalvoDex.db")};Pooling=False");
+        await connection.OpenAsync();
+        await using var command = connection.CreateCommand();
+        command.CommandText = "SELECT Value FROM config WHERE Key = $key";
+        command.Parameters.AddWithValue("$key", key);
+        return await command.ExecuteScalarAsync() as string;
+    }
+
+    private static async Task ExecuteAsync(string data, string sql)
+    {
+        await using var connection = new SqliteConnection($"Data Source={Path.Combine(data, "CalvoDex.db")};Pooling=False");
+        await connection.OpenAsync();
+        await using var command = connection.CreateCommand();
+        command.CommandText = sql;
+        await command.ExecuteNonQueryAsync();
+    }
+
+    private static string PageColor(RunningProgram program) =>
+        ((SolidColorBrush)Application.Current.Resources["DesktopPageBrush"]).Color.ToString();
+
+    [Fact]
+    public async Task Section_buttons_switch_what_the_settings_screen_shows()
+    {
+        var program = await RunningProgram.StartAsync(NewDataFolder());
+        Assert.Equal(Visibility.Visible, await program.OnUiAsync(() => program.Find<StackPanel>("AppearanceSection").Visibility));
+
+        await program.ShowSectionAsync("窗口");
+        Assert.Equal(Visibility.Visible, await program.OnUiAsync(() => program.Find<StackPanel>("WindowSection").Visibility));
+        Assert.Equal(Visibility.Collapsed, await program.OnUiAsync(() => program.Find<StackPanel>("AppearanceSection").Visibility));
+
+        await program.ShowSectionAsync("关于");
+        Assert.Equal(Visibility.Visible, await program.OnUiAsync(() => program.Find<StackPanel>("AboutSection").Visibility));
+        await program.StopAsync();
+    }
+
+    [Fact]
+    public async Task Theme_choice_switches_to_dark_colours_and_is_saved()
+    {
+        var data = NewDataFolder();
+        var program = await RunningProgram.StartAsync(data);
+        Assert.Equal("#FFF9F9F9", await program.OnUiAsync(() => PageColor(program)));
+
+        await program.SelectAsync("ThemeCombo", 1);
+        await program.WaitUntilAsync(() => PageColor(program) == "#FF262626");
+        Assert.Equal(ElementTheme.Dark, await program.OnUiAsync(() => ((FrameworkElement)program.Window.Content).RequestedTheme));
+        await program.StopAsync();
+        Assert.Equal("Dark", await ReadConfigAsync(data, "DesktopTheme"));
+    }
+
+    [Fact]
+    public async Task Visual_style_choice_restyles_the_app()
+    {
+        var program = await RunningProgram.StartAsync(NewDataFolder());
+        await program.SelectAsync("VisualStyleChoice", (int)DesktopVisualStyle.Paper);
+        await program.WaitUntilAsync(() => PageColor(program) == "#FFFAF9F5");
+        Assert.True(await program.OnUiAsync(() => (bool)Application.Current.Resources["DesktopUseSegmentedChoices"]));
+        Assert.Equal("#FFB9553A", await program.OnUiAsync(() =>
+            ((SolidColorBrush)Application.Current.Resources["DesktopPrimaryButtonBrush"]).Color.ToString()));
+        await program.StopAsync();
+    }
+
+    [Fact]
+    public async Task Font_style_choice_sets_the_fonts_and_the_serif_fallback()
+    {
+        var program = await RunningProgram.StartAsync(NewDataFolder());
+        Assert.False(DesktopFontProvider.Shared.UseSerif);
+        await program.SelectAsync("FontStyleChoice", 2);
+        await program.WaitUntilAsync(() => DesktopFontProvider.Shared.UseSerif);
+        Assert.Contains("DesktopSerif", await program.OnUiAsync(() =>
+            ((FontFamily)Application.Current.Resources["DesktopUiFontFamily"]).Source));
+        Assert.Equal(34d, await program.OnUiAsync(() => (double)Application.Current.Resources["DesktopTitleSize"]));
+        await program.SelectAsync("FontStyleChoice", 1);
+        await program.WaitUntilAsync(() => !DesktopFontProvider.Shared.UseSerif);
+        await program.StopAsync();
+    }
+
+    [Fact]
+    public async Task Catalogue_card_choice_changes_the_appearance()
+    {
+        var program = await RunningProgram.StartAsync(NewDataFolder());
+        await program.SelectAsync("CatalogCardsChoice", 1);
+        await program.WaitUntilAsync(() => DesktopThemeServices.Settings.CurrentAppearance.CatalogCards == DesktopCatalogCardStyle.Detailed);
+        await program.StopAsync();
+    }
+
+    [Fact]
+    public async Task Plan_reminders_are_saved_and_back_after_a_restart()
+    {
+        var data = NewDataFolder();
+        var program = await RunningProgram.StartAsync(data);
+        await program.ToggleAsync("PlanRemindersToggle");
+        await program.WaitUntilAsync(() => DesktopThemeServices.Settings.CurrentAppearance.ShowPlanReminders);
+        await program.StopAsync();
+        Assert.Contains("\"ShowPlanReminders\":true", await ReadConfigAsync(data, "DesktopAppearance"));
+
+        program = await RunningProgram.StartAsync(data);
+        Assert.True(await program.OnUiAsync(() => program.Find<ToggleSwitch>("PlanRemindersToggle").IsOn));
+        await program.StopAsync();
+    }
+
+    [Fact]
+    public async Task A_failed_save_is_shown_and_a_retry_saves()
+    {
+        var data = NewDataFolder();
+        var program = await RunningProgram.StartAsync(data);
+        await ExecuteAsync(data, "CREATE TRIGGER refuse_config BEFORE INSERT ON config BEGIN SELECT RAISE(ABORT, 'refused'); END;");
+
+        await program.SelectAsync("CatalogCardsChoice", 1);
+        await program.WaitUntilAsync(() => program.Find<InfoBar>("DesktopSettingsSaveFailure").IsOpen);
+        Assert.Equal(DesktopCatalogCardStyle.Detailed, DesktopThemeServices.Settings.CurrentAppearance.CatalogCards);
+
+        await ExecuteAsync(data, "DROP TRIGGER refuse_config;");
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("DesktopSettingsRetryButton")));
+        await program.WaitUntilAsync(() => !program.Find<InfoBar>("DesktopSettingsSaveFailure").IsOpen);
+        Assert.False(DesktopThemeServices.Settings.HasSettingsSaveFailure);
+        await program.StopAsync();
+        Assert.Contains("\"CatalogCards\":1", await ReadConfigAsync(data, "DesktopAppearance"));
+    }
+
+    [Fact]
+    public async Task Keep_in_tray_hides_the_window_on_close_and_exit_still_exits()
+    {
+        var data = NewDataFolder();
+        var program = await RunningProgram.StartAsync(data, "窗口");
+        await program.ToggleAsync("KeepInTrayToggle");
+        await program.WaitUntilAsync(() => program.App.KeepInTrayOnClose);
+
+        await program.OnUiAsync(program.Window.Close);
+        Assert.False(await program.OnUiAsync(() => program.Window.AppWindow.IsVisible));
+        Assert.False(program.HasExited);
+        await program.StopAsync();
+        Assert.Contains("\"keepInTrayOnClose\": true", await File.ReadAllTextAsync(Path.Combine(data, "desktop-settings.json")));
+    }
+
+    [Fact]
+    public async Task GitHub_and_website_buttons_open_their_addresses()
+    {
+        var program = await RunningProgram.StartAsync(NewDataFolder(), "关于");
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("GitHubButton")));
+        await program.WaitUntilAsync(() => Windows.System.Launcher.LaunchedUris.Any(uri => uri.AbsoluteUri == "https://github.com/sample-dev/sample-viewer"));
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("WebsiteButton")));
+        await program.WaitUntilAsync(() => Windows.System.Launcher.LaunchedUris.Any(uri => uri.AbsoluteUri == "https://sample-viewer.example/"));
+        await program.StopAsync();
+    }
+}
