@@ -31,11 +31,18 @@ public sealed partial class App : Application
         services.AddSingleton<IAppDataPaths>(new AppDataPaths(DataDirectory));
         services.AddSingleton(provider => PluginBaseServices.Create(provider.GetRequiredService<IAppDataPaths>()));
         services.AddSingleton<DatabaseService>();
+        services.AddSingleton<PluginContributionRegistry>();
+        services.AddSingleton(provider => new PluginManagementService(
+            Path.Combine(DataDirectory, "Plugins"), provider.GetRequiredService<PluginContributionRegistry>()));
         _services = services.BuildServiceProvider();
     }
 
     /// <summary>程序自带的插件（设置页从中收集插件的设置入口）。</summary>
-    public static IReadOnlyList<BuiltInPlugin> Plugins { get; } = [];
+    public static IReadOnlyList<BuiltInPlugin> Plugins { get; } =
+    [
+        new("CalvoDex.Plugin.Base", "CalvoDex 基础插件",
+            typeof(PluginBaseServices).Assembly.GetName().Version?.ToString(3) ?? "", [])
+    ];
 
     /// <summary>最近一次检查更新得到的最新版本。</summary>
     public static string? LatestVersion { get; set; }
@@ -62,6 +69,22 @@ public sealed partial class App : Application
             Log.Fatal(failure, "数据库初始化失败");
             RequestExit();
             throw;
+        }
+
+        try
+        {
+            // 启动时应用上次留下的插件改动并加载已启用的可选插件。
+            var plugins = await _services.GetRequiredService<PluginManagementService>()
+                .ApplyPendingAsync(static _ => Task.FromResult(true), force: true);
+            if (plugins.FailureMessage is { } pluginFailure)
+            {
+                Log.Warning("{PluginFailure}", pluginFailure);
+            }
+        }
+        catch (Exception failure) when (failure is IOException or UnauthorizedAccessException
+            or System.Text.Json.JsonException)
+        {
+            Log.Error(failure, "可选插件未能加载");
         }
 
         MainWindow = new Window { Title = "CalvoDex" };
