@@ -31,11 +31,31 @@ public sealed partial class App : Application
         services.AddSingleton<IAppDataPaths>(new AppDataPaths(DataDirectory));
         services.AddSingleton(provider => PluginBaseServices.Create(provider.GetRequiredService<IAppDataPaths>()));
         services.AddSingleton<DatabaseService>();
+        services.AddSingleton(new DesktopSettingsStore(DataDirectory));
+        services.AddSingleton(provider => new ThemeService(provider.GetRequiredService<DatabaseService>()));
+        services.AddSingleton<PluginContributionRegistry>();
+        services.AddSingleton(provider => new PluginManagementService(
+            Path.Combine(DataDirectory, "Plugins"), provider.GetRequiredService<PluginContributionRegistry>()));
+        services.AddSingleton(InstalledAppContext.Current);
+        services.AddSingleton(new InstalledUpdateService(InstalledAppContext.Current.InstallRoot ?? AppContext.BaseDirectory, DataDirectory));
+        services.AddSingleton(new RollbackDataStore(DataDirectory));
+        services.AddSingleton(provider => new AppUpdateCheckService(
+            provider.GetRequiredService<DesktopSettingsStore>(), provider.GetRequiredService<InstalledAppContext>()));
+        services.AddSingleton(provider => new PageFactory(provider));
         _services = services.BuildServiceProvider();
+        DesktopServices.Plugins = _services.GetRequiredService<PluginManagementService>();
+        DesktopServices.Settings = _services.GetRequiredService<DesktopSettingsStore>();
+        DesktopThemeServices.Settings = _services.GetRequiredService<ThemeService>();
+        DesktopInstalledUpdateServices.Service = _services.GetRequiredService<InstalledUpdateService>();
+        DesktopOptionalRollbackDataServices.Store = _services.GetRequiredService<RollbackDataStore>();
     }
 
     /// <summary>程序自带的插件（设置页从中收集插件的设置入口）。</summary>
-    public static IReadOnlyList<BuiltInPlugin> Plugins { get; } = [];
+    public static IReadOnlyList<BuiltInPlugin> Plugins { get; } =
+    [
+        new("CalvoDex.Plugin.Base", "CalvoDex 基础插件",
+            typeof(PluginBaseServices).Assembly.GetName().Version?.ToString(3) ?? "", [])
+    ];
 
     /// <summary>最近一次检查更新得到的最新版本。</summary>
     public static string? LatestVersion { get; set; }
@@ -44,6 +64,8 @@ public sealed partial class App : Application
     internal IServiceProvider Services => _services;
     internal Window? MainWindow { get; private set; }
     internal Task Launch { get; private set; } = Task.CompletedTask;
+    internal bool KeepInTrayOnClose { get; private set; }
+    private bool _exitRequested;
 
     protected override void OnLaunched(LaunchActivatedEventArgs args)
     {
@@ -64,14 +86,55 @@ public sealed partial class App : Application
             throw;
         }
 
+        try
+        {
+            // 启动时应用上次留下的插件改动并加载已启用的可选插件。
+            var plugins = await _services.GetRequiredService<PluginManagementService>()
+                .ApplyPendingAsync(static _ => Task.FromResult(true), force: true);
+            if (plugins.FailureMessage is { } pluginFailure)
+            {
+                Log.Warning("{PluginFailure}", pluginFailure);
+            }
+        }
+        catch (Exception failure) when (failure is IOException or UnauthorizedAccessException
+            or System.Text.Json.JsonException)
+        {
+            Log.Error(failure, "可选插件未能加载");
+        }
+
+        var theme = _services.GetRequiredService<ThemeService>();
+        await theme.LoadAsync();
+        KeepInTrayOnClose = (await _services.GetRequiredService<DesktopSettingsStore>().LoadAsync()).KeepInTrayOnClose;
         MainWindow = new Window { Title = "CalvoDex" };
+        theme.Window = MainWindow;
+        MainWindow.Closed += OnMainWindowClosed;
         AppServices.MainWindow = MainWindow;
         MainWindow.SetWindowIcon();
+        MainWindow.Content = _services.GetRequiredService<PageFactory>().CreatePage(typeof(Views.SettingPage));
         MainWindow.Activate();
+    }
+
+    // 驻留托盘时，关闭主窗口只是把它藏起来；RequestExit 才真正退出。
+    private void OnMainWindowClosed(object sender, WindowEventArgs args)
+    {
+        if (KeepInTrayOnClose && !_exitRequested)
+        {
+            args.Handled = true;
+            MainWindow!.AppWindow.Hide();
+        }
+    }
+
+    public static Task ApplyKeepInTrayAsync(bool keepRunning) => ((App)Current).SetKeepInTrayOnCloseAsync(keepRunning);
+
+    public async Task SetKeepInTrayOnCloseAsync(bool keepRunning)
+    {
+        await _services.GetRequiredService<DesktopSettingsStore>().UpdateAsync(settings => settings with { KeepInTrayOnClose = keepRunning });
+        KeepInTrayOnClose = keepRunning;
     }
 
     public void RequestExit()
     {
+        _exitRequested = true;
         Exit();
     }
 }

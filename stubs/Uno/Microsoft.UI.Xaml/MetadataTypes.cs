@@ -24,11 +24,6 @@ namespace Microsoft.UI.Xaml
 
     public class TriggerBase : Microsoft.UI.Xaml.DependencyObject { }
 
-    public class PropertyPath : Microsoft.UI.Xaml.DependencyObject
-    {
-        public string Path { get; }
-    }
-
     public class SetterBase : Microsoft.UI.Xaml.DependencyObject
     {
         public bool IsSealed { get; }
