@@ -13,6 +13,7 @@ public sealed class ProgramStartTests
     {
         var data = Directory.CreateTempSubdirectory("calvodex-app-").FullName;
         Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", data);
+        AppServices.MainWindow = null!;
         var program = new Thread(() => CalvoDex.App.Program.Main()) { IsBackground = true };
         program.Start();
 

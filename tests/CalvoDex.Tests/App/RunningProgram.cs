@@ -85,6 +85,22 @@ internal sealed class RunningProgram
 
     public Task SelectAsync(string name, int index) => OnUiAsync(() => Find<Selector>(name).SelectedIndex = index);
 
+    /// <summary>Waits for the open dialog titled <paramref name="title"/> and clicks its button <paramref name="button"/>.</summary>
+    public async Task AnswerDialogAsync(string title, string button)
+    {
+        ContentDialog? dialog = null;
+        await WaitUntilAsync(() =>
+        {
+            dialog = Microsoft.UI.Xaml.Media.VisualTreeHelper.GetOpenPopupsForXamlRoot(((UIElement)Window.Content).XamlRoot)
+                .Select(popup => popup.Child).OfType<ContentDialog>().SingleOrDefault(open => Equals(open.Title, title));
+            return dialog is not null;
+        });
+        var choice = await OnUiAsync(() => Enumerable.Range(0, Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(dialog!))
+            .Select(index => Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChild(dialog!, index))
+            .OfType<Button>().Single(candidate => candidate.Name == button));
+        await ClickAsync(choice);
+    }
+
     /// <summary>Opens a section of the settings screen by the label of its button.</summary>
     public async Task ShowSectionAsync(string label)
     {

@@ -157,4 +157,27 @@ public sealed class SettingsScreenTests
         await program.WaitUntilAsync(() => Windows.System.Launcher.LaunchedUris.Any(uri => uri.AbsoluteUri == "https://sample-viewer.example/"));
         await program.StopAsync();
     }
+
+    [Fact]
+    public async Task Install_button_installs_the_picked_plugin_package()
+    {
+        var data = NewDataFolder();
+        var package = Path.Combine(data, "sample.calvodex-plugin");
+        using (var zip = System.IO.Compression.ZipFile.Open(package, System.IO.Compression.ZipArchiveMode.Create))
+        {
+            await using var manifest = zip.CreateEntry("plugin.json").Open();
+            await manifest.WriteAsync("{\"id\":\"sample.plugin\",\"displayName\":\"示例插件\",\"version\":\"1.0.0\"}"u8.ToArray());
+        }
+        var program = await RunningProgram.StartAsync(data, "插件管理");
+
+        Windows.Storage.Pickers.PickerStandIn.PickNextFile(package);
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("InstallPluginButton")));
+        await program.AnswerDialogAsync("安装完成", "CloseButton");
+        await program.WaitUntilAsync(() => program.Find<ItemsControl>("InstalledPluginList").Items.Count == 1);
+        var installed = await program.OnUiAsync(() => (PluginManagementService.InstalledPlugin)program.Find<ItemsControl>("InstalledPluginList").Items[0]);
+        Assert.Equal(("sample.plugin", "示例插件", "1.0.0"), (installed.PluginId, installed.DisplayName, installed.CurrentVersion));
+        Assert.Equal(Visibility.Collapsed, await program.OnUiAsync(() => program.Find<TextBlock>("NoInstalledPluginsText").Visibility));
+        await program.StopAsync();
+        Assert.True(File.Exists(Path.Combine(data, "Plugins", "sample.plugin", "1.0.0", "plugin.json")));
+    }
 }

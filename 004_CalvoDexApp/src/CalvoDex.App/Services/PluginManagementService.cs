@@ -354,7 +354,7 @@ public sealed class PluginManagementService
         PluginManifest? manifest;
         try
         {
-            manifest = await JsonSerializer.DeserializeAsync<PluginManifest>(stream, Json);
+            manifest = await JsonSerializer.DeserializeAsync<PluginManifest>(stream, Json).ConfigureAwait(false);
         }
         catch (JsonException exception)
         {
