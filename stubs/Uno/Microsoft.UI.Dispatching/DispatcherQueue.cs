@@ -59,24 +59,29 @@ namespace Microsoft.UI.Dispatching
         // Runs queued work in order until Stop; while Idle has handlers it is raised about every 16 ms.
         internal void Run()
         {
+            var frames = System.Diagnostics.Stopwatch.StartNew();
             while (true)
             {
-                DispatcherQueueHandler next;
+                DispatcherQueueHandler next = null;
+                var frameDue = false;
                 lock (_work)
                 {
-                    while (_work.Count == 0 && !_stopped)
+                    while (_work.Count == 0 && !_stopped && !frameDue)
                     {
-                        if (HasIdleWork)
-                        {
-                            Monitor.Wait(_work, 16);
-                            if (_work.Count == 0 && !_stopped) break;
-                        }
-                        else Monitor.Wait(_work);
+                        var wait = 16 - (int)frames.ElapsedMilliseconds;
+                        if (!HasIdleWork) Monitor.Wait(_work);
+                        else if (wait <= 0) frameDue = true;
+                        else Monitor.Wait(_work, wait);
                     }
                     if (_stopped && _work.Count == 0) return;
-                    next = _work.Count > 0 ? _work.Dequeue() : null;
+                    frameDue |= HasIdleWork && frames.ElapsedMilliseconds >= 16;
+                    if (!frameDue) next = _work.Dequeue();
                 }
-                if (next is null) Idle?.Invoke();
+                if (frameDue)
+                {
+                    frames.Restart();
+                    Idle?.Invoke();
+                }
                 else next();
             }
         }

@@ -113,8 +113,9 @@ internal sealed class RunningProgram
         });
         await ClickAsync(button);
         await WaitUntilAsync(() => button.IsChecked == true);
-        // The section's page has read its settings once it shows the plugin status.
-        await WaitUntilAsync(() => Find<TextBlock>("PluginHostStatusText").Text.Length > 0);
+        // A settings page has read its settings once it shows the plugin status.
+        if (await OnUiAsync(() => Find<Frame>("SettingsFrame").Content is AppSettingsPage))
+            await WaitUntilAsync(() => Find<TextBlock>("PluginHostStatusText").Text.Length > 0);
     }
 
     public async Task StopAsync()

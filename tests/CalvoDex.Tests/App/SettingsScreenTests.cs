@@ -180,4 +180,25 @@ public sealed class SettingsScreenTests
         await program.StopAsync();
         Assert.True(File.Exists(Path.Combine(data, "Plugins", "sample.plugin", "1.0.0", "plugin.json")));
     }
+
+    [Fact]
+    public async Task A_hosted_plugin_settings_section_opens_the_plugin_settings()
+    {
+        var data = NewDataFolder();
+        var package = Path.Combine(data, "hosted.calvodex-plugin");
+        using (var zip = System.IO.Compression.ZipFile.Open(package, System.IO.Compression.ZipArchiveMode.Create))
+        {
+            await using var manifest = zip.CreateEntry("plugin.json").Open();
+            await manifest.WriteAsync("""{"id":"hosted.plugin","displayName":"托管插件","version":"1.0.0","settings":[{"id":"main","title":"托管设置","icon":null}]}"""u8.ToArray());
+        }
+        await new PluginManagementService(Path.Combine(data, "Plugins"), new PluginContributionRegistry()).InstallAsync(package);
+
+        var program = await RunningProgram.StartAsync(data, "托管设置");
+        Assert.Equal("托管插件", await program.OnUiAsync(() => program.Find<TextBlock>("PluginText").Text));
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("OpenButton")));
+        await program.WaitUntilAsync(() => program.Find<InfoBar>("StatusBar").IsOpen);
+        Assert.Equal(("插件设置窗口已打开。", InfoBarSeverity.Success), await program.OnUiAsync(() =>
+            (program.Find<InfoBar>("StatusBar").Message, program.Find<InfoBar>("StatusBar").Severity)));
+        await program.StopAsync();
+    }
 }
