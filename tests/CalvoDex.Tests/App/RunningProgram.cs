@@ -85,6 +85,22 @@ internal sealed class RunningProgram
 
     public Task SelectAsync(string name, int index) => OnUiAsync(() => Find<Selector>(name).SelectedIndex = index);
 
+    /// <summary>Waits for the open dialog titled <paramref name="title"/> and clicks its button <paramref name="button"/>.</summary>
+    public async Task AnswerDialogAsync(string title, string button)
+    {
+        ContentDialog? dialog = null;
+        await WaitUntilAsync(() =>
+        {
+            dialog = Microsoft.UI.Xaml.Media.VisualTreeHelper.GetOpenPopupsForXamlRoot(((UIElement)Window.Content).XamlRoot)
+                .Select(popup => popup.Child).OfType<ContentDialog>().SingleOrDefault(open => Equals(open.Title, title));
+            return dialog is not null;
+        });
+        var choice = await OnUiAsync(() => Enumerable.Range(0, Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(dialog!))
+            .Select(index => Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChild(dialog!, index))
+            .OfType<Button>().Single(candidate => candidate.Name == button));
+        await ClickAsync(choice);
+    }
+
     /// <summary>Opens a section of the settings screen by the label of its button.</summary>
     public async Task ShowSectionAsync(string label)
     {
@@ -97,8 +113,9 @@ internal sealed class RunningProgram
         });
         await ClickAsync(button);
         await WaitUntilAsync(() => button.IsChecked == true);
-        // The section's page has read its settings once it shows the plugin status.
-        await WaitUntilAsync(() => Find<TextBlock>("PluginHostStatusText").Text.Length > 0);
+        // A settings page has read its settings once it shows the plugin status.
+        if (await OnUiAsync(() => Find<Frame>("SettingsFrame").Content is AppSettingsPage))
+            await WaitUntilAsync(() => Find<TextBlock>("PluginHostStatusText").Text.Length > 0);
     }
 
     public async Task StopAsync()
