@@ -150,12 +150,28 @@ public sealed class SettingsScreenTests
     [Fact]
     public async Task GitHub_and_website_buttons_open_their_addresses()
     {
-        var program = await RunningProgram.StartAsync(NewDataFolder(), "关于");
-        await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("GitHubButton")));
-        await program.WaitUntilAsync(() => Windows.System.Launcher.LaunchedUris.Any(uri => uri.AbsoluteUri == "https://github.com/sample-dev/sample-viewer"));
-        await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("WebsiteButton")));
-        await program.WaitUntilAsync(() => Windows.System.Launcher.LaunchedUris.Any(uri => uri.AbsoluteUri == "https://sample-viewer.example/"));
-        await program.StopAsync();
+        // The page hands links to the shell (xdg-open here): a recording xdg-open stands first on PATH.
+        var data = NewDataFolder();
+        var opened = Path.Combine(data, "opened.txt");
+        var bin = Directory.CreateDirectory(Path.Combine(data, "bin")).FullName;
+        var opener = Path.Combine(bin, "xdg-open");
+        await File.WriteAllTextAsync(opener, $"#!/bin/sh\necho \"$1\" >> '{opened}'\n");
+        File.SetUnixFileMode(opener, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            var program = await RunningProgram.StartAsync(data, "关于");
+            await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("GitHubButton")));
+            await program.WaitUntilAsync(() => File.Exists(opened) && File.ReadAllText(opened).Contains("https://github.com/sample-dev/sample-viewer"));
+            await program.ClickAsync(await program.OnUiAsync(() => program.Find<HyperlinkButton>("WebsiteButton")));
+            await program.WaitUntilAsync(() => File.ReadAllText(opened).Contains("https://sample-viewer.example"));
+            await program.StopAsync();
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
     }
 
     [Fact]

@@ -224,7 +224,8 @@ public sealed partial class AppSettingsPage
     {
         return RunOperationAsync("打开链接失败", async (visit, _) =>
         {
-            await global::Windows.System.Launcher.LaunchUriAsync(new Uri(url));
+            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+            await Task.CompletedTask;
         });
     }
 }
