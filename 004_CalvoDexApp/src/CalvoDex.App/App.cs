@@ -48,6 +48,7 @@ public sealed partial class App : Application
         DesktopThemeServices.Settings = _services.GetRequiredService<ThemeService>();
         DesktopInstalledUpdateServices.Service = _services.GetRequiredService<InstalledUpdateService>();
         DesktopOptionalRollbackDataServices.Store = _services.GetRequiredService<RollbackDataStore>();
+        LoadResources();
     }
 
     /// <summary>程序自带的插件（设置页从中收集插件的设置入口）。</summary>

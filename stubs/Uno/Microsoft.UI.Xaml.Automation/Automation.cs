@@ -4,7 +4,7 @@ using System;
 
 namespace Microsoft.UI.Xaml.Automation
 {
-    public static class AutomationProperties
+    public static partial class AutomationProperties
     {
         public static readonly DependencyProperty NameProperty = DependencyProperty.Of<AutomationPropertiesOwner, string>("Name", string.Empty);
         public static readonly DependencyProperty HelpTextProperty = DependencyProperty.Of<AutomationPropertiesOwner, string>("HelpText", string.Empty);

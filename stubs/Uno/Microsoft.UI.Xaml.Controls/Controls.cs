@@ -28,7 +28,7 @@ namespace Microsoft.UI.Xaml.Controls
         public Type TargetType { get; set; }
     }
 
-    public class Control : FrameworkElement
+    public partial class Control : FrameworkElement
     {
         public static readonly DependencyProperty FontSizeProperty = DependencyProperty.Of<Control, double>(nameof(FontSize), 14d);
         public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Of<Control, FontWeight>(nameof(FontWeight), new FontWeight(400));

@@ -14,7 +14,7 @@ namespace Microsoft.UI.Xaml.Data
 {
     public class BindingBase : DependencyObject { }
 
-    public class Binding : BindingBase
+    public partial class Binding : BindingBase
     {
         public PropertyPath Path { get; set; }
         public object Source { get; set; }

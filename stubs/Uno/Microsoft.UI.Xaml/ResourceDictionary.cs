@@ -8,7 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Microsoft.UI.Xaml
 {
-    public class ResourceDictionary : DependencyObject, IDictionary<object, object>
+    public partial class ResourceDictionary : DependencyObject, IDictionary<object, object>
     {
         private readonly Dictionary<object, object> _entries = new();
 
@@ -24,7 +24,7 @@ namespace Microsoft.UI.Xaml
 
         public bool TryGetValue(object key, [MaybeNullWhen(false)] out object value)
         {
-            if (_entries.TryGetValue(key, out value)) return true;
+            if (_entries.TryGetValue(key, out value)) { value = Materialize(key, value); return true; }
             var theme = Application.Current?.RequestedTheme == ApplicationTheme.Dark ? "Dark" : "Light";
             foreach (var themeKey in new[] { theme, "Default" })
             {
@@ -56,7 +56,7 @@ namespace Microsoft.UI.Xaml
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public sealed class Setter
+    public sealed partial class Setter
     {
         public Setter() { }
         public Setter(DependencyProperty property, object value) { Property = property; Value = value; }

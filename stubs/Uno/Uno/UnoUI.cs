@@ -25,7 +25,7 @@ namespace Uno.UI.Xaml
 
 namespace Uno.UI
 {
-    public sealed class ResourceResolverSingleton
+    public sealed partial class ResourceResolverSingleton
     {
         private static readonly DependencyProperty ThemeResourcesProperty =
             DependencyProperty.Of<ResourceResolverSingleton, List<(DependencyProperty, object)>>("ThemeResources");
@@ -53,7 +53,7 @@ namespace Uno.UI
                 ?? Array.Empty<(DependencyProperty, object)>();
     }
 
-    public delegate UIElement FrameworkTemplateBuilder(object owner);
+    public delegate UIElement FrameworkTemplateBuilder(object owner, TemplateMaterializationSettings settings);
 
     public static class FrameworkElementHelper
     {
@@ -63,9 +63,9 @@ namespace Uno.UI
 
 namespace Uno.UI.Helpers
 {
-    public static class MarkupHelper
+    public static partial class MarkupHelper
     {
         public static DataTemplate CreateDataTemplate(object owner, Uno.UI.FrameworkTemplateBuilder builder)
-            => new(() => builder(owner));
+            => new(() => builder(owner, new TemplateMaterializationSettings()));
     }
 }

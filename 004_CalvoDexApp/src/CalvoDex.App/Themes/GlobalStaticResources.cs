@@ -233,6 +233,7 @@ namespace CalvoDex.App
 			public ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181()
 			{
 			}
+#if INTERACTION_CONTROL_TEMPLATES // the templates are built by __Resources.__DesktopInteractionControls_c49d… (see CalvoDex.App.csproj)
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_1(object __ResourceOwner_1)
@@ -292,6 +293,8 @@ namespace CalvoDex.App
 							Build_ResDicΞ4_ConTem
 						)
 					);
-			}		}
+			}
+#endif
+		}
 	}
 }

@@ -96,7 +96,7 @@ namespace CalvoDex.App.Views
 		}
 
 		// <DataTemplate> of InstalledPluginList (AppSettingsPage.xaml): one installed optional plugin.
-		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ3_ConConΞ0_StaPanΞ4_IteCon_IteTemΞ0_DatTem(object __owner)
+		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ3_ConConΞ0_StaPanΞ4_IteCon_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			void ApplyResource(DependencyObject target, DependencyProperty property, string key, bool isThemeResource)
 				=> global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(target, property, key, isThemeResource, false, GlobalStaticResources.__ParseContext_);
@@ -164,7 +164,7 @@ namespace CalvoDex.App.Views
 		}
 
 		// <DataTemplate> of PluginList: one built-in plugin (App.Plugins).
-		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ3_ConConΞ0_StaPanΞ6_IteCon_IteTemΞ0_DatTem(object __owner)
+		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ3_ConConΞ0_StaPanΞ6_IteCon_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var row = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Margin = new Thickness(0, 0, 0, 8) };
 			var name = new TextBlock();
@@ -178,7 +178,7 @@ namespace CalvoDex.App.Views
 		}
 
 		// <DataTemplate> of RollbackDataList: built by CreateRollbackDataItemTemplate (global.g.cs).
-		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ4_StaPanΞ0_BorΞ0_StaPanΞ11_StaPanΞ2_IteCon_IteTemΞ0_DatTem(object __owner)
+		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ4_StaPanΞ0_BorΞ0_StaPanΞ11_StaPanΞ2_IteCon_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			=> (UIElement)CreateRollbackDataItemTemplate().LoadContent();
 
 		private static class __AppSettingsPage_bfeb610478d8e5feb8238d4a885ef302

@@ -53,7 +53,7 @@ namespace CalvoDex.App.Views
 		}
 
 		// <DataTemplate x:DataType="views:DesktopSettingsTarget">: one section button.
-		private UIElement Build_SectionItems_ItemTemplate(object __owner)
+		private UIElement Build_SectionItems_ItemTemplate(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var button = new ToggleButton();
 			button.SetBinding(FrameworkElement.TagProperty, new Binding { Path = new PropertyPath("") });

@@ -197,11 +197,13 @@ namespace CalvoDex.App
 			{
 				var d = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity( 11 );
 				d.IsParsing = true;
+#if INTERACTION_CONTROL_TEMPLATES
 				d[ "DesktopButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_1 );
 				d[ "DesktopAccentButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_2 );
 				d[ "DesktopSubtleButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_3 );
 				d[ "DesktopCardButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_4 );
 				d[ "DesktopToggleButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_5 );
+#endif
 				d[ "DesktopButtonStyle" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_6 );
 				d[ "DesktopAccentButtonStyle" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_7 );
 				d[ "DesktopSubtleButtonStyle" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_8 );
@@ -212,11 +214,13 @@ namespace CalvoDex.App
 				d.CreationComplete();
 				return d;
 			}
+#if INTERACTION_CONTROL_TEMPLATES
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ0_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ1_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ1_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ2_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ2_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ3_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ3_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ4_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ4_ConTem().Build(__owner, __settings);
+#endif
 			private static global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 		}
 		internal sealed partial class ResourceDictionarySingleton__DesktopSectionChoices_41058143e34bd1c3c4e4d559c8c7d559 : global::Uno.UI.IXamlResourceDictionaryProvider
