@@ -1,4 +1,3 @@
-using CalvoDex.Contracts;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -8,33 +7,19 @@ namespace CalvoDex.Tests.App;
 public sealed class ResourcesTests
 {
     // The keys the compiled hand-written code reads from Application.Current.Resources that the small theme
-    // dictionaries define (DesktopVisualAppearance: section tabs' templates).
+    // dictionaries define: the section tabs' templates DesktopVisualAppearance gives segmented controls.
     [Fact]
     public async Task Program_start_loads_the_section_tab_templates_into_the_application_resources()
     {
-        var data = Directory.CreateTempSubdirectory("calvodex-resources-").FullName;
-        Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", data);
-        var program = new Thread(() => CalvoDex.App.Program.Main()) { IsBackground = true };
-        program.Start();
+        var program = await RunningProgram.StartAsync(Directory.CreateTempSubdirectory("calvodex-resources-").FullName);
 
-        var deadline = DateTime.UtcNow.AddSeconds(20);
-        while (AppServices.MainWindow is not Window { Visible: true } && DateTime.UtcNow < deadline)
-            await Task.Delay(20);
-        var window = Assert.IsType<Window>(AppServices.MainWindow);
-        var app = Assert.IsType<CalvoDex.App.App>(Application.Current);
-
-        var read = new TaskCompletionSource<(object Filled, object Underlined)>();
-        window.DispatcherQueue.TryEnqueue(() => read.SetResult((
+        var (filled, underlined) = await program.OnUiAsync(() => (
             Application.Current.Resources["DesktopFilledSectionTabTemplate"],
-            Application.Current.Resources["DesktopWindowsSectionTabTemplate"])));
-        var (filled, underlined) = await read.Task.WaitAsync(TimeSpan.FromSeconds(20));
+            Application.Current.Resources["DesktopWindowsSectionTabTemplate"]));
 
         Assert.IsType<ControlTemplate>(filled);
         Assert.IsType<ControlTemplate>(underlined);
         Assert.NotSame(filled, underlined);
-
-        window.DispatcherQueue.TryEnqueue(app.RequestExit);
-        Assert.True(program.Join(TimeSpan.FromSeconds(20)));
-        Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", null);
+        await program.StopAsync();
     }
 }
