@@ -41,7 +41,6 @@ namespace CalvoDex.App.Themes
 		// The entries of DesktopSectionChoices.xaml, made (on first read) by its generated dictionary.
 		private void InitializeComponent()
 		{
-			Source = new global::System.Uri("ms-appx:///CalvoDex.App/Themes/DesktopSectionChoices.xaml");
 			this["DesktopFilledSectionTabTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this,
 				_ => global::CalvoDex.App.GlobalStaticResources.DesktopSectionChoices_41058143e34bd1c3c4e4d559c8c7d559_ResourceDictionary["DesktopFilledSectionTabTemplate"]);
 		}

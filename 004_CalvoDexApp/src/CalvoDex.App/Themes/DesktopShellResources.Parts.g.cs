@@ -24,7 +24,6 @@ namespace CalvoDex.App.Themes
 		// The entries of DesktopShellResources.xaml, made (on first read) by its generated dictionary.
 		private void InitializeComponent()
 		{
-			Source = new global::System.Uri("ms-appx:///CalvoDex.App/Themes/DesktopShellResources.xaml");
 			this["DesktopShellNavigationStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this,
 				_ => global::CalvoDex.App.GlobalStaticResources.DesktopShellResources_5cb598856fdd8d0d7e754a31a7526567_ResourceDictionary["DesktopShellNavigationStyle"]);
 		}

@@ -69,7 +69,6 @@ namespace CalvoDex.App.Themes
 		// The entries of DesktopWindowsSectionNavigation.xaml, made (on first read) by its generated dictionary.
 		private void InitializeComponent()
 		{
-			Source = new global::System.Uri("ms-appx:///CalvoDex.App/Themes/DesktopWindowsSectionNavigation.xaml");
 			this["DesktopWindowsSectionTabTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this,
 				_ => global::CalvoDex.App.GlobalStaticResources.DesktopWindowsSectionNavigation_e9a9e9313b3bf22e692576a428e8c8de_ResourceDictionary["DesktopWindowsSectionTabTemplate"]);
 		}
