@@ -31,8 +31,6 @@ namespace Microsoft.UI.Xaml.Controls
         public static readonly DependencyProperty VerticalSourceStartOffsetProperty = DependencyProperty.Of<ParallaxView, double>("VerticalSourceStartOffset");
     }
 
-    public class ContentPresenter : Microsoft.UI.Xaml.FrameworkElement { }
-
     public class RichTextBlockOverflow : Microsoft.UI.Xaml.FrameworkElement
     {
         public static readonly DependencyProperty MaxLinesProperty = DependencyProperty.Of<RichTextBlockOverflow, int>("MaxLines");

@@ -49,7 +49,7 @@ namespace Microsoft.UI.Xaml.Media
 
     public class GradientBrush : Microsoft.UI.Xaml.Media.Brush { }
 
-    public class LinearGradientBrush : Microsoft.UI.Xaml.Media.GradientBrush
+    public partial class LinearGradientBrush : Microsoft.UI.Xaml.Media.GradientBrush
     {
         public static readonly DependencyProperty StartPointProperty = DependencyProperty.Of<LinearGradientBrush, Windows.Foundation.Point>("StartPoint");
         public static readonly DependencyProperty EndPointProperty = DependencyProperty.Of<LinearGradientBrush, Windows.Foundation.Point>("EndPoint");

@@ -41,7 +41,6 @@ namespace Microsoft.UI.Xaml
 
     public class TriggerActionCollection { }
 
-    public class TargetPropertyPath { }
 
     public class AdaptiveTrigger : Microsoft.UI.Xaml.StateTriggerBase
     {
