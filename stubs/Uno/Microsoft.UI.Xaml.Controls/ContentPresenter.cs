@@ -57,7 +57,7 @@ namespace Microsoft.UI.Xaml.Data
 {
     public enum RelativeSourceMode { None, TemplatedParent, Self }
 
-    public sealed class RelativeSource : DependencyObject
+    public sealed partial class RelativeSource : DependencyObject
     {
         public RelativeSourceMode Mode { get; set; }
     }

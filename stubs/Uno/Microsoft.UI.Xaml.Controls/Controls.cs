@@ -26,7 +26,7 @@ namespace Microsoft.UI.Xaml.Controls
     public sealed class ControlTemplate : FrameworkTemplate
     {
         public ControlTemplate() { }
-        internal ControlTemplate(Func<UIElement> build) : base(build) { }
+        public ControlTemplate(Func<UIElement> build) : base(build) { }
 
         public Type TargetType { get; set; }
     }
@@ -74,7 +74,7 @@ namespace Microsoft.UI.Xaml.Controls
         }
     }
 
-    public class ContentControl : Control
+    public partial class ContentControl : Control
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Of<ContentControl, object>(nameof(Content));
 
@@ -197,7 +197,7 @@ namespace Microsoft.UI.Xaml.Controls
 
     public enum ScrollBarVisibility { Disabled, Auto, Hidden, Visible }
 
-    public class ScrollViewer : ContentControl
+    public partial class ScrollViewer : ContentControl
     {
         public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; } = ScrollBarVisibility.Disabled;
         public ScrollBarVisibility VerticalScrollBarVisibility { get; set; } = ScrollBarVisibility.Visible;

@@ -82,7 +82,7 @@ namespace Microsoft.UI.Xaml.Controls
         public GridLength Height { get; set; } = new(1, GridUnitType.Star);
     }
 
-    public class Grid : Panel
+    public partial class Grid : Panel
     {
         public static readonly DependencyProperty RowProperty = DependencyProperty.Of<Grid, int>("Row");
         public static readonly DependencyProperty ColumnProperty = DependencyProperty.Of<Grid, int>("Column");

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.UI.Xaml
 {
-    public static class VisualStateManager
+    public static partial class VisualStateManager
     {
         private static readonly DependencyProperty VisualStateGroupsProperty =
             DependencyProperty.Of<VisualStateGroup, IList<VisualStateGroup>>("VisualStateGroups");
@@ -18,12 +18,12 @@ namespace Microsoft.UI.Xaml
         }
     }
 
-    public sealed class VisualStateGroup : DependencyObject
+    public sealed partial class VisualStateGroup : DependencyObject
     {
         public IList<VisualState> States { get; } = new List<VisualState>();
     }
 
-    public sealed class VisualState : DependencyObject
+    public sealed partial class VisualState : DependencyObject
     {
         public IList<Setter> Setters { get; } = new List<Setter>();
     }

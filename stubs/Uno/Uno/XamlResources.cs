@@ -98,7 +98,7 @@ namespace Uno.UI.Helpers
 
 namespace Uno.UI.Helpers.Xaml
 {
-    public static class SetterExtensions
+    public static partial class SetterExtensions
     {
         // Marks the setter's value as a theme resource; the generated code then sets the value it resolves.
         public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, XamlParseContext context,

@@ -1,0 +1,125 @@
+// Stand-in (Uno Platform is not available here): controls and namespaces the DesktopThemeResources parts name.
+// Only what those parts use; nothing is drawn.
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+    public class Thumb : Control
+    {
+    }
+}
+
+namespace Microsoft.UI.Xaml.Controls
+{
+    using Microsoft.UI.Xaml.Media;
+
+    public class GridViewItem : Primitives.SelectorItem
+    {
+    }
+
+    public class ItemsPresenter : FrameworkElement
+    {
+    }
+
+    public partial class Grid
+    {
+        public Thickness BorderThickness { get; set; }
+        public Brush BorderBrush { get; set; }
+    }
+
+    public partial class ContentControl
+    {
+        public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Of<ContentControl, DataTemplate>("ContentTemplate");
+    }
+
+    public partial class ScrollViewer
+    {
+        public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value)
+        {
+            if (element is ScrollViewer viewer) viewer.HorizontalScrollBarVisibility = value;
+        }
+
+        public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value)
+        {
+            if (element is ScrollViewer viewer) viewer.VerticalScrollBarVisibility = value;
+        }
+    }
+}
+
+namespace Microsoft.UI.Xaml.Data
+{
+    public sealed partial class RelativeSource
+    {
+        public RelativeSource() { }
+        public RelativeSource(RelativeSourceMode mode) => Mode = mode;
+    }
+
+    public static class BindingOperations
+    {
+        public static void SetBinding(DependencyObject target, DependencyProperty property, BindingBase binding)
+        {
+            if (target is FrameworkElement element) element.SetBinding(property, binding);
+        }
+    }
+}
+
+namespace Microsoft.UI.Xaml
+{
+    using System;
+    using System.Collections.Generic;
+
+    public static partial class VisualStateManager
+    {
+        public static void SetVisualStateGroups(FrameworkElement obj, IEnumerable<VisualStateGroup> groups)
+        {
+            var list = GetVisualStateGroups(obj);
+            list.Clear();
+            foreach (var group in groups) list.Add(group);
+        }
+    }
+
+    public sealed partial class VisualStateGroup
+    {
+        public string Name { get; set; }
+    }
+
+    public sealed partial class VisualState
+    {
+        public string Name { get; set; }
+    }
+}
+
+namespace Uno.UI.Helpers
+{
+    using System;
+    using Microsoft.UI.Xaml;
+
+    public static partial class MarkupHelper
+    {
+        // The state's setters are made when the state is set up; nothing here applies states lazily.
+        public static void SetVisualStateLazy(VisualState state, Action build) => build();
+    }
+}
+
+namespace Uno.UI.Helpers.Xaml
+{
+    using Microsoft.UI.Xaml;
+
+    public static partial class SetterExtensions
+    {
+        // The form the DesktopThemeResources helpers call, with the parse context typed as object.
+        public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object context,
+            bool isThemeResourceExtension = true, bool isHotReloadSupported = false)
+            => ApplyThemeResourceUpdateValues(setter, themeResourceKey, context as Uno.UI.Xaml.XamlParseContext, isThemeResourceExtension, isHotReloadSupported);
+    }
+}
+
+namespace Uno.UI
+{
+    using System;
+
+    public sealed partial class ResourceResolverSingleton
+    {
+        // The form the DesktopThemeResources helpers call, with the parse context typed as object.
+        public object ResolveResourceStatic(object resourceKey, Type resourceType, object context)
+            => ResolveResourceStatic(resourceKey, resourceType, context as Uno.UI.Xaml.XamlParseContext);
+    }
+}
