@@ -123,3 +123,10 @@ namespace Uno.UI
             => ResolveResourceStatic(resourceKey, resourceType, context as Uno.UI.Xaml.XamlParseContext);
     }
 }
+
+namespace Microsoft.UI.Xaml.Shapes
+{
+    public class Ellipse : Shape
+    {
+    }
+}

@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
 
 namespace CalvoDex.Tests.App;
 
@@ -20,6 +21,23 @@ public sealed class ResourcesTests
         Assert.IsType<ControlTemplate>(filled);
         Assert.IsType<ControlTemplate>(underlined);
         Assert.NotSame(filled, underlined);
+        await program.StopAsync();
+    }
+
+    // The DesktopThemeResources entries that compile, merged at start under the keys the files name for them.
+    [Fact]
+    public async Task Program_start_merges_the_desktop_theme_resources()
+    {
+        var program = await RunningProgram.StartAsync(Directory.CreateTempSubdirectory("calvodex-theme-").FullName);
+
+        var (style, accent) = await program.OnUiAsync(() => (
+            (Style)Application.Current.Resources["DesktopStatusSelectionStyle"],
+            (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"]));
+
+        Assert.Equal(typeof(Border), style.TargetType);
+        Assert.Contains(style.Setters, s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
+            && Equals(s.Value, CalvoDex.App.Services.DesktopElementRole.StatusSelection));
+        Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
         await program.StopAsync();
     }
 }

@@ -27,3 +27,71 @@ internal static partial class DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82
 		return instance;
 	}
 }
+
+namespace CalvoDex.App
+{
+	public sealed partial class GlobalStaticResources
+	{
+		internal sealed partial class ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
+		{
+			// The key table of the DesktopThemeResources.xaml entries that compile. The commit holds no key table of this
+			// dictionary; a key is entered only where a file names it:
+			// - Get_5…Get_68: each has the same body, in the same order, as a named builder of the x:Class
+			//   (Themes/DesktopThemeResources.uno.xaml.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
+			//   "Desktop" prefix every style key of this dictionary has (a builder's name leaves it out, as .9.cs's
+			//   CreateDataTextStyle does for "DesktopDataTextStyle").
+			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
+			{
+				dictionary["DesktopStatusSelectionStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_5);
+				dictionary["DesktopStatusSelectionMarkerStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_6);
+				dictionary["DesktopScoreBadgeStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_7);
+				dictionary["DesktopDailyPickScoreBadgeStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_8);
+				dictionary["AccentFillColorTertiaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_14);
+				dictionary["LayerFillColorDefaultBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_15);
+				dictionary["ControlFillColorSecondaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_16);
+				dictionary["SystemAccentColorBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_17);
+				dictionary["ApplicationContentBackgroundBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_19);
+				dictionary["CardBackgroundFillColorSecondaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_20);
+				dictionary["SolidBackgroundFillColorBaseBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_21);
+				dictionary["SolidBackgroundFillColorSecondaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_22);
+				dictionary["SolidBackgroundFillColorTertiaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_23);
+				dictionary["SolidBackgroundFillColorQuarternaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_24);
+				dictionary["SystemFillColorDisabledBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_25);
+				dictionary["PivotHeaderItemDisabledForeground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_26);
+				dictionary["PivotNavigationButtonBorderBrushPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_27);
+				dictionary["NavigationViewItemForegroundPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_28);
+				dictionary["NavigationViewItemForegroundSelected"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_29);
+				dictionary["NavigationViewItemForegroundSelectedPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_30);
+				dictionary["NavigationViewItemBackgroundSelected"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_32);
+				dictionary["NavigationViewItemBackgroundSelectedPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_33);
+				dictionary["MenuFlyoutPresenterNeutralBackground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_34);
+				dictionary["LayerFillColorDefault"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_35);
+				dictionary["MenuFlyoutPresenterBorderBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_36);
+				dictionary["TextFillColorPrimaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_37);
+				dictionary["TextFillColorTertiaryBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_38);
+				dictionary["ApplicationPageBackground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_39);
+				dictionary["NavigationViewContentBackground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_40);
+				dictionary["ButtonBorderBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_41);
+				dictionary["ButtonForegroundPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_50);
+				dictionary["ButtonForegroundPressed"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_51);
+				dictionary["CardBorderBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_52);
+				dictionary["ButtonBorderBrushDisabled"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_53);
+				dictionary["PivotHeaderItemDisabledForegroundAlt"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_54);
+				dictionary["ControlStrongOutlineTarget"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_55);
+				dictionary["ControlSolidFillColorDefaultBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_56);
+				dictionary["ButtonFocusBackground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_57);
+				dictionary["ButtonBorderBrushFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_58);
+				dictionary["ButtonForegroundFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_59);
+				dictionary["ButtonBackgroundFocusBorder"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_60);
+				dictionary["ProgressBarIndeterminateBackground"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_61);
+				dictionary["FlyoutStackPreHighlightBorderBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_62);
+				dictionary["FlyoutStackPreHighlightBorderBrushAlt"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_63);
+				dictionary["ContextFlyoutItemSeparatorFill"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_64);
+				dictionary["SystemControlHighlightAccentBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_65);
+				dictionary["SearchBoxBorderBrushFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_66);
+				dictionary["SearchBoxBorderBrushPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_67);
+				dictionary["SearchBoxBackgroundFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_68);
+			}
+		}
+	}
+}

@@ -7,8 +7,8 @@ namespace CalvoDex.App
 	{
 		internal sealed partial class ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 		{
-			// The generated key table of DesktopThemeResources.xaml (which Get_N builds which key, which styles are
-			// implicit) is not in the commit, so the dictionary holds no entry yet; README "Resources at start".
+			// The generated key table of DesktopThemeResources.xaml is not in the commit: AddEntries
+			// (Themes/DesktopThemeResources.Parts.g.cs) enters the entries whose key a file names; README "Resources at start".
 			internal global::Microsoft.UI.Xaml.ResourceDictionary DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary
 			{
 				get
@@ -17,6 +17,7 @@ namespace CalvoDex.App
 					{
 						_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary = global::Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(0);
 						_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary.IsParsing = true;
+						AddEntries(_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary);
 						_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary.Source = new global::System.Uri("ms-resource:///Files/Themes/DesktopThemeResources.xaml");
 						_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_ResourceDictionary.CreationComplete();
 					}
