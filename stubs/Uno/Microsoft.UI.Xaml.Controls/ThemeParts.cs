@@ -130,3 +130,33 @@ namespace Microsoft.UI.Xaml.Shapes
     {
     }
 }
+
+namespace Microsoft.UI.Xaml
+{
+    using System.Collections;
+    using System.Collections.Generic;
+
+    // A style's or visual state's setters, as the generated code adds them.
+    public class DependencyObjectCollection<T> : DependencyObjectCollection, IList<T>
+    {
+        private readonly List<T> _items = new();
+
+        public T this[int index] { get => _items[index]; set => _items[index] = value; }
+        public int Count => _items.Count;
+        public bool IsReadOnly => false;
+        public void Add(T item) => _items.Add(item);
+        public void Clear() => _items.Clear();
+        public bool Contains(T item) => _items.Contains(item);
+        public void CopyTo(T[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
+        public int IndexOf(T item) => _items.IndexOf(item);
+        public void Insert(int index, T item) => _items.Insert(index, item);
+        public bool Remove(T item) => _items.Remove(item);
+        public void RemoveAt(int index) => _items.RemoveAt(index);
+        public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
+    {
+    }
+}

@@ -72,7 +72,7 @@ namespace Microsoft.UI.Xaml
 
         public Type TargetType { get; set; }
         public Style BasedOn { get; set; }
-        public IList<Setter> Setters { get; } = new List<Setter>();
+        public SetterBaseCollection Setters { get; } = new();
     }
 
     public sealed partial class NameScope

@@ -205,7 +205,7 @@ namespace Microsoft.UI.Xaml
                 for (var style = (Style)args.NewValue; style is not null; style = style.BasedOn) chain.Insert(0, style);
                 foreach (var style in chain)
                 {
-                    foreach (var setter in style.Setters)
+                    foreach (var setter in style.Setters.OfType<Setter>())
                     {
                         if (setter.Property is not null) values[setter.Property] = setter.Value;
                     }

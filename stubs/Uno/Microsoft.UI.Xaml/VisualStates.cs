@@ -25,6 +25,6 @@ namespace Microsoft.UI.Xaml
 
     public sealed partial class VisualState : DependencyObject
     {
-        public IList<Setter> Setters { get; } = new List<Setter>();
+        public SetterBaseCollection Setters { get; } = new();
     }
 }

@@ -30,14 +30,17 @@ public sealed class ResourcesTests
     {
         var program = await RunningProgram.StartAsync(Directory.CreateTempSubdirectory("calvodex-theme-").FullName);
 
-        var (style, accent) = await program.OnUiAsync(() => (
+        var (style, accent, gridItem, implicitGridItem) = await program.OnUiAsync(() => (
             (Style)Application.Current.Resources["DesktopStatusSelectionStyle"],
-            (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"]));
+            (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
+            (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
+            (Style)Application.Current.Resources[typeof(GridViewItem)]));
 
         Assert.Equal(typeof(Border), style.TargetType);
-        Assert.Contains(style.Setters, s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
+        Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
             && Equals(s.Value, CalvoDex.App.Services.DesktopElementRole.StatusSelection));
         Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
+        Assert.Same(gridItem, implicitGridItem.BasedOn);
         await program.StopAsync();
     }
 }

@@ -40,6 +40,12 @@ namespace CalvoDex.App
 			//   (Themes/DesktopThemeResources.uno.xaml.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
 			//   "Desktop" prefix every style key of this dictionary has (a builder's name leaves it out, as .9.cs's
 			//   CreateDataTextStyle does for "DesktopDataTextStyle").
+			// - Get_164…Get_168 (obj/x64/Release/…/GlobalStaticResources.cs): the x:Class's Build_ResDic
+			//   (App/Themes/DesktopThemeResources.2.cs) keys the entries that follow in the same order: Get_167 is its
+			//   implicit ComboBoxItem style (BasedOn DesktopNativeComboBoxItemStyle), Get_168 its "DesktopTextBoxStyle"
+			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.7.xaml.cs)
+			//   names as BasedOn, "DesktopGridViewItemStyle"; Get_165, a keyless GridViewItem style BasedOn it, is the implicit
+			//   one, as BuildDefaultGridViewItemStyle there. No file names Get_166's key: it is not entered.
 			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
 			{
 				dictionary["DesktopStatusSelectionStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_5);
@@ -91,6 +97,10 @@ namespace CalvoDex.App
 				dictionary["SearchBoxBorderBrushFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_66);
 				dictionary["SearchBoxBorderBrushPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_67);
 				dictionary["SearchBoxBackgroundFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_68);
+				dictionary["DesktopGridViewItemStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_164);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.GridViewItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_165);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_167);
+				dictionary["DesktopTextBoxStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_168);
 			}
 		}
 	}
