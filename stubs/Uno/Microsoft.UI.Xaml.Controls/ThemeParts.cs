@@ -1,11 +1,5 @@
-// Stand-in (Uno Platform is not available here): controls and namespaces the DesktopThemeResources parts name.
-// Only what those parts use; nothing is drawn.
-namespace Microsoft.UI.Xaml.Controls.Primitives
-{
-    public class Thumb : Control
-    {
-    }
-}
+// Stand-in (Uno Platform is not available here): the members the compiled DesktopThemeResources parts call that the
+// rest of the stand-in lacks. Only what those parts use; nothing is drawn.
 
 namespace Microsoft.UI.Xaml.Controls
 {
@@ -22,7 +16,6 @@ namespace Microsoft.UI.Xaml.Controls
     public partial class Grid
     {
         public Thickness BorderThickness { get; set; }
-        public Brush BorderBrush { get; set; }
     }
 
     public partial class ContentControl
@@ -65,16 +58,6 @@ namespace Microsoft.UI.Xaml
 {
     using System;
     using System.Collections.Generic;
-
-    public static partial class VisualStateManager
-    {
-        public static void SetVisualStateGroups(FrameworkElement obj, IEnumerable<VisualStateGroup> groups)
-        {
-            var list = GetVisualStateGroups(obj);
-            list.Clear();
-            foreach (var group in groups) list.Add(group);
-        }
-    }
 
     public sealed partial class VisualStateGroup
     {
@@ -121,13 +104,6 @@ namespace Uno.UI
         // The form the DesktopThemeResources helpers call, with the parse context typed as object.
         public object ResolveResourceStatic(object resourceKey, Type resourceType, object context)
             => ResolveResourceStatic(resourceKey, resourceType, context as Uno.UI.Xaml.XamlParseContext);
-    }
-}
-
-namespace Microsoft.UI.Xaml.Shapes
-{
-    public class Ellipse : Shape
-    {
     }
 }
 

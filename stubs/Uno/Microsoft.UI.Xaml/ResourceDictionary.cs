@@ -75,7 +75,7 @@ namespace Microsoft.UI.Xaml
         public SetterBaseCollection Setters { get; } = new();
     }
 
-    public sealed partial class NameScope
+    public sealed class NameScope
     {
         private readonly Dictionary<string, object> _names = new();
 

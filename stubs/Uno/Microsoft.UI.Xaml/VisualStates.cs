@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.UI.Xaml
 {
-    public static partial class VisualStateManager
+    public static class VisualStateManager
     {
         private static readonly DependencyProperty VisualStateGroupsProperty =
             DependencyProperty.Of<VisualStateGroup, IList<VisualStateGroup>>("VisualStateGroups");
