@@ -6,7 +6,7 @@ using Windows.UI.Text;
 
 namespace Microsoft.UI.Xaml.Controls
 {
-    public class ContentPresenter : FrameworkElement
+    public partial class ContentPresenter : FrameworkElement
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Of<ContentPresenter, object>(nameof(Content));
         public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Of<ContentPresenter, DataTemplate>("ContentTemplate");
@@ -57,7 +57,7 @@ namespace Microsoft.UI.Xaml.Data
 {
     public enum RelativeSourceMode { None, TemplatedParent, Self }
 
-    public sealed class RelativeSource : DependencyObject
+    public sealed partial class RelativeSource : DependencyObject
     {
         public RelativeSourceMode Mode { get; set; }
     }

@@ -2,7 +2,7 @@
 // property path (by reflection) from its Source or from the element's DataContext when that changes.
 namespace Microsoft.UI.Xaml
 {
-    public sealed class PropertyPath
+    public sealed partial class PropertyPath
     {
         public PropertyPath(string path) => Path = path;
 

@@ -28,7 +28,7 @@ namespace Microsoft.UI.Xaml
         internal string ThemeResourceKey { get; set; }
     }
 
-    public sealed class TargetPropertyPath
+    public sealed partial class TargetPropertyPath
     {
         public TargetPropertyPath(object target, PropertyPath path)
         {
@@ -36,8 +36,8 @@ namespace Microsoft.UI.Xaml
             Path = path;
         }
 
-        public object Target { get; }
-        public PropertyPath Path { get; }
+        public object Target { get; set; }
+        public PropertyPath Path { get; set; }
     }
 
     public sealed class BrushTransition

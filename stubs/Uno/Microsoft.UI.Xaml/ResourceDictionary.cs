@@ -75,7 +75,7 @@ namespace Microsoft.UI.Xaml
         public IList<Setter> Setters { get; } = new List<Setter>();
     }
 
-    public sealed class NameScope
+    public sealed partial class NameScope
     {
         private readonly Dictionary<string, object> _names = new();
 

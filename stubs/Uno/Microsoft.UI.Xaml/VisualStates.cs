@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.UI.Xaml
 {
-    public static class VisualStateManager
+    public static partial class VisualStateManager
     {
         private static readonly DependencyProperty VisualStateGroupsProperty =
             DependencyProperty.Of<VisualStateGroup, IList<VisualStateGroup>>("VisualStateGroups");
@@ -25,6 +25,6 @@ namespace Microsoft.UI.Xaml
 
     public sealed class VisualState : DependencyObject
     {
-        public IList<Setter> Setters { get; } = new List<Setter>();
+        public SetterBaseCollection Setters { get; } = new();
     }
 }

@@ -55,7 +55,7 @@ namespace Uno.UI
 
     public delegate UIElement FrameworkTemplateBuilder(object owner, TemplateMaterializationSettings settings);
 
-    public static class FrameworkElementHelper
+    public static partial class FrameworkElementHelper
     {
         public static void SetBaseUri(FrameworkElement element, string uri) { }
     }

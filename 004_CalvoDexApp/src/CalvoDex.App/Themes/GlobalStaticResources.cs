@@ -258,6 +258,7 @@ namespace CalvoDex.App
 						)
 					);
 			}
+#if INTERACTION_SUBTLE_BUTTON_TEMPLATE // DesktopSubtleButtonTemplate (Ξ2): its template class stays out of the build (README "Left out of the build")
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_3(object __ResourceOwner_1)
@@ -270,6 +271,7 @@ namespace CalvoDex.App
 						)
 					);
 			}
+#endif
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_4(object __ResourceOwner_1)

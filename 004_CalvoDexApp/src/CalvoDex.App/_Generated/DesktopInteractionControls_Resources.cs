@@ -19,8 +19,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Background")},
 							"DesktopCheckedButtonHoverBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						b.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(f, gle ?? (gle = e => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 
@@ -33,8 +33,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "BorderBrush")},
 							"DesktopCheckedButtonEdgeBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						t.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(y, glf ?? (glf = n => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 
@@ -47,8 +47,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Foreground")},
 							"DesktopCheckedButtonTextBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						@do.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(id, glg ?? (glg = o => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 
@@ -72,8 +72,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Background")},
 							"DesktopCheckedButtonPressedBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						b.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(f, gli ?? (gli = e => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 
@@ -86,8 +86,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "BorderBrush")},
 							"DesktopCheckedButtonEdgeBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						t.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(y, glj ?? (glj = n => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 
@@ -100,8 +100,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Foreground")},
 							"DesktopCheckedButtonTextBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						@do.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(id, glk ?? (glk = o => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 
@@ -125,8 +125,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Background")},
 							"DesktopCheckedButtonDisabledBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						b.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(f, glm ?? (glm = e => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 
@@ -139,8 +139,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "BorderBrush")},
 							"DesktopCheckedButtonEdgeBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						t.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(y, gln ?? (gln = n => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 
@@ -153,8 +153,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Foreground")},
 							"DesktopCheckedButtonTextBrush",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						@do.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(id, glo ?? (glo = o => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 
@@ -167,8 +167,8 @@ namespace CalvoDex.App.__Resources
 							new global::Microsoft.UI.Xaml.Setter{Target= new Microsoft.UI.Xaml.TargetPropertyPath(gjz._SurfaceSubject, "Opacity")},
 							"DesktopDisabledOpacity",
 							GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(),
-							isThemeResource: true,
-							isStandardProperty: false);
+							isThemeResourceExtension: true,
+							isHotReloadSupported: false);
 						on.Add(global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(rx, glp ?? (glp = x => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 

@@ -167,7 +167,7 @@ namespace CalvoDex.App.__Resources
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__rootInstance = global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+				__rootInstance = global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter(){
 							IsParsing = true,
 							Name = @"Surface",
@@ -283,34 +283,34 @@ global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____r, __settings); 
 global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(____r, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
 global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(____r, 
 					new global::Microsoft.UI.Xaml.VisualStateGroup[]{
-						global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), ____v =>
 						{
-							____v.States.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"Normal", ____rd); __that.Normal = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"Normal");})));
-							____v.States.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"PointerOver", ____rd); __that.PointerOver = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"PointerOver");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(____rd, () =>
 					{
-						____rd.Setters.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+						____rd.Setters.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{
 									Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SurfaceSubject, "Background"),
-								}, "DesktopButtonHoverBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), ____rsr =>
+								}, "DesktopButtonHoverBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), ____rsr =>
 {
-global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rsr, __settings); _component_0 = ____rsr; global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_0, __nameScope); ____rsr.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopButtonHoverBrush",typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());})));
-						____rd.Setters.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rsr, __settings); _component_0 = ____rsr; global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_0, __nameScope); ____rsr.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopButtonHoverBrush",typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());})));
+						____rd.Setters.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{
 									Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SurfaceSubject, "BorderBrush"),
-								}, "DesktopButtonHoverEdgeBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), ____rsr =>
+								}, "DesktopButtonHoverEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), ____rsr =>
 {
-global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rsr, __settings); _component_1 = ____rsr; global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_1, __nameScope); ____rsr.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopButtonHoverEdgeBrush",typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());})));
+global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rsr, __settings); _component_1 = ____rsr; global::Microsoft.UI.Xaml.NameScope.SetNameScope(_component_1, __nameScope); ____rsr.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopButtonHoverEdgeBrush",typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());})));
 					});})));
-							____v.States.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"Pressed", ____rd); __that.Pressed = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"Pressed");})));
-							____v.States.Add(global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"Disabled", ____rd); __that.Disabled = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"Disabled");})));
 						}), ____v =>

@@ -25,7 +25,7 @@ namespace CalvoDex.App.__Resources {
                         Microsoft.UI.Xaml.SetterBaseCollection settersForPointerOver = __ctxParent.Setters;
                         {
                             settersForPointerOver.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -33,17 +33,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Background")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopButtonHoverBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopButtonHoverBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)e, settings);
                                     __that._component_0 = e;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScope);
-                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonHoverBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonHoverBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForPointerOver.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -51,12 +51,12 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("BorderBrush")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopButtonHoverEdgeBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopButtonHoverEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)n, settings);
                                     __that._component_1 = n;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, __nameScope);
-                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonHoverEdgeBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonHoverEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                     });
@@ -76,7 +76,7 @@ namespace CalvoDex.App.__Resources {
                         Microsoft.UI.Xaml.SetterBaseCollection settersForPressed = __ctxParent.Setters;
                         {
                             settersForPressed.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -84,17 +84,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Background")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopButtonPressedBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopButtonPressedBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)e, settings);
                                     __that._component_2 = e;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, __nameScope);
-                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonPressedBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonPressedBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForPressed.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -102,12 +102,12 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("BorderBrush")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopButtonPressedEdgeBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopButtonPressedEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)n, settings);
                                     __that._component_3 = n;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScope);
-                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonPressedEdgeBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonPressedEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                     });
@@ -127,7 +127,7 @@ namespace CalvoDex.App.__Resources {
                         Microsoft.UI.Xaml.SetterBaseCollection settersForDisabled = __ctxParent.Setters;
                         {
                             settersForDisabled.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -135,12 +135,12 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Opacity")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopDisabledOpacity", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopDisabledOpacity", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)e, settings);
                                     __that._component_4 = e;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, __nameScope);
-                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopDisabledOpacity", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopDisabledOpacity", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                     });
@@ -160,7 +160,7 @@ namespace CalvoDex.App.__Resources {
                         Microsoft.UI.Xaml.SetterBaseCollection settersForChecked = __ctxParent.Setters;
                         {
                             settersForChecked.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -168,17 +168,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Background")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)e, settings);
                                     __that._component_5 = e;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, __nameScope);
-                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForChecked.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -186,17 +186,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("BorderBrush")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)n, settings);
                                     __that._component_6 = n;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, __nameScope);
-                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForChecked.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -204,12 +204,12 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Foreground")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonTextBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (o) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonTextBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (o) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)o, settings);
                                     __that._component_7 = o;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, __nameScope);
-                                    o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                     });
@@ -229,7 +229,7 @@ namespace CalvoDex.App.__Resources {
                         Microsoft.UI.Xaml.SetterBaseCollection settersForCheckedPointerOver = __ctxParent.Setters;
                         {
                             settersForCheckedPointerOver.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -237,17 +237,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Background")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonHoverBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonHoverBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (e) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)e, settings);
                                     __that._component_8 = e;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScope);
-                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonHoverBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonHoverBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForCheckedPointerOver.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -255,17 +255,17 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("BorderBrush")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (n) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)n, settings);
                                     __that._component_9 = n;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScope);
-                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                         {
                             settersForCheckedPointerOver.Add(
-                                global::CalvoDex.App.__Resources.GlobalStaticResources
+                                global::CalvoDex.App.GlobalStaticResources
 									.__PreserveProperties(DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply((new global::Microsoft.UI.Xaml.Setter
                                 {
                                     Target = new global::Microsoft.UI.Xaml.TargetPropertyPath
@@ -273,12 +273,12 @@ namespace CalvoDex.App.__Resources {
                                     Target = _SurfaceSubject,
                                     Path = new Microsoft.UI.Xaml.PropertyPath("Foreground")
                                 }
-                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonTextBrush", global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (o) =>
+                                }).ApplyThemeResourceUpdateValues("DesktopCheckedButtonTextBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), (o) =>
                                 {
                                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)o, settings);
                                     __that._component_10 = o;
                                     global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_10, __nameScope);
-                                    o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+                                    o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
                                 })));
                         }
                     });

@@ -22,7 +22,7 @@ namespace CalvoDex.App.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(
-							global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gfr._SurfaceSubject, "Background")
 							}
@@ -35,7 +35,7 @@ namespace CalvoDex.App.__Resources
 								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopButtonPressedBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 						__p1.Setters.Add(
-							global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gfr._SurfaceSubject, "BorderBrush")
 							}
@@ -59,7 +59,7 @@ namespace CalvoDex.App.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Setters.Add(
-							global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gfr._SurfaceSubject, "Opacity")
 							}
@@ -275,7 +275,7 @@ namespace CalvoDex.App.__Resources
 				scope.ggt = this;
 				scope.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
-				__rootInstance = global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties(
+				__rootInstance = global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 					global::CalvoDex.App.__Resources.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 						{

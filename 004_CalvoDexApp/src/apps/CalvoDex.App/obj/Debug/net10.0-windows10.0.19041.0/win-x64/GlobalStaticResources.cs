@@ -200,7 +200,9 @@ namespace CalvoDex.App
 #if INTERACTION_CONTROL_TEMPLATES
 				d[ "DesktopButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_1 );
 				d[ "DesktopAccentButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_2 );
+#if INTERACTION_SUBTLE_BUTTON_TEMPLATE // DesktopSubtleButtonTemplate (Ξ2) stays out (README "Left out of the build")
 				d[ "DesktopSubtleButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_3 );
+#endif
 				d[ "DesktopCardButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_4 );
 				d[ "DesktopToggleButtonTemplate" ] = new Uno.UI.Xaml.WeakResourceInitializer( this, Get_5 );
 #endif
@@ -217,7 +219,9 @@ namespace CalvoDex.App
 #if INTERACTION_CONTROL_TEMPLATES
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ0_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ1_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ1_ConTem().Build(__owner, __settings);
+#if INTERACTION_SUBTLE_BUTTON_TEMPLATE // DesktopSubtleButtonTemplate (Ξ2) stays out (README "Left out of the build")
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ2_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ2_ConTem().Build(__owner, __settings);
+#endif
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ3_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ3_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ4_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.__ResDicΞ4_ConTem().Build(__owner, __settings);
 #endif

@@ -277,7 +277,7 @@ namespace CalvoDex.App.__Resources
 						global::Microsoft.UI.Xaml.VisualStateGroup commonStates = new global::Microsoft.UI.Xaml.VisualStateGroup();
 						global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> normalStates = commonStates.States;
 						global::Microsoft.UI.Xaml.VisualState normalState = new global::Microsoft.UI.Xaml.VisualState();
-						global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 normalApply = __p1 => {
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 normalApply = __p1 => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__nameScope.RegisterName("Normal", __p1);
 							__that.Normal = __p1;
@@ -289,7 +289,7 @@ namespace CalvoDex.App.__Resources
 
 						global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> pointerOverStates = commonStates.States;
 						global::Microsoft.UI.Xaml.VisualState pointerOverState = new global::Microsoft.UI.Xaml.VisualState();
-						global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 pointerOverApply = __p1 => {
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 pointerOverApply = __p1 => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__nameScope.RegisterName("PointerOver", __p1);
 							__that.PointerOver = __p1;
@@ -310,7 +310,7 @@ namespace CalvoDex.App.__Resources
 										true,
 										false
 									);
-									global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundApply = __p1 => {
+									DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundApply = __p1 => {
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(
 											__p1,
 											__settings
@@ -334,7 +334,7 @@ namespace CalvoDex.App.__Resources
 										true,
 										false
 									);
-									global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderApply = __p1 => {
+									DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderApply = __p1 => {
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(
 											__p1,
 											__settings
@@ -354,7 +354,7 @@ namespace CalvoDex.App.__Resources
 
 						global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> pressedStates = commonStates.States;
 						global::Microsoft.UI.Xaml.VisualState pressedState = new global::Microsoft.UI.Xaml.VisualState();
-						global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 pressedApply = __p1 => {
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 pressedApply = __p1 => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__nameScope.RegisterName("Pressed", __p1);
 							__that.Pressed = __p1;
@@ -375,7 +375,7 @@ namespace CalvoDex.App.__Resources
 										true,
 										false
 									);
-									global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundApply = __p1 => {
+									DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundApply = __p1 => {
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(
 											__p1,
 											__settings
@@ -399,7 +399,7 @@ namespace CalvoDex.App.__Resources
 										true,
 										false
 									);
-									global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderApply = __p1 => {
+									DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderApply = __p1 => {
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(
 											__p1,
 											__settings
@@ -419,7 +419,7 @@ namespace CalvoDex.App.__Resources
 
 						global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> disabledStates = commonStates.States;
 						global::Microsoft.UI.Xaml.VisualState disabledState = new global::Microsoft.UI.Xaml.VisualState();
-						global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 disabledApply = __p1 => {
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler3 disabledApply = __p1 => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__nameScope.RegisterName("Disabled", __p1);
 							__that.Disabled = __p1;
@@ -440,7 +440,7 @@ namespace CalvoDex.App.__Resources
 										true,
 										false
 									);
-									global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 opacityApply = __p1 => {
+									DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 opacityApply = __p1 => {
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(
 											__p1,
 											__settings
@@ -457,7 +457,7 @@ namespace CalvoDex.App.__Resources
 							);
 						};
 						disabledStates.Add(GlobalStaticResources.__PreserveProperties(disabledState.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(disabledApply)));
-						global::DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler4 commonStatesApply = __p1 => {
+						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler4 commonStatesApply = __p1 => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							__nameScope.RegisterName("CommonStates", __p1);
 							__that.CommonStates = __p1;
