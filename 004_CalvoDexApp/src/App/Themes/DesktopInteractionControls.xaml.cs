@@ -133,7 +133,7 @@ namespace CalvoDex.App.Themes
 							global::Microsoft.UI.Xaml.Setter backgroundSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new Microsoft.UI.Xaml.TargetPropertyPath(inx._SurfaceSubject, "Background")
-							}, "DesktopPrimaryButtonHoverBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), allowDeferredLoading: true, isDefaultTheme: false);
+							}, "DesktopPrimaryButtonHoverBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundHandler = inz;
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 handler;
 							if (backgroundHandler == null)
@@ -153,7 +153,7 @@ namespace CalvoDex.App.Themes
 							global::Microsoft.UI.Xaml.Setter borderSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new Microsoft.UI.Xaml.TargetPropertyPath(inx._SurfaceSubject, "BorderBrush")
-							}, "DesktopPrimaryButtonHoverEdgeBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), allowDeferredLoading: true, isDefaultTheme: false);
+							}, "DesktopPrimaryButtonHoverEdgeBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderHandler = ioa;
 							if (borderHandler == null)
 							{
@@ -184,7 +184,7 @@ namespace CalvoDex.App.Themes
 							global::Microsoft.UI.Xaml.Setter backgroundSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new Microsoft.UI.Xaml.TargetPropertyPath(inx._SurfaceSubject, "Background")
-							}, "DesktopPrimaryButtonPressedBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), allowDeferredLoading: true, isDefaultTheme: false);
+							}, "DesktopPrimaryButtonPressedBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 backgroundHandler = ioc;
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 handler;
 							if (backgroundHandler == null)
@@ -204,7 +204,7 @@ namespace CalvoDex.App.Themes
 							global::Microsoft.UI.Xaml.Setter borderSetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new Microsoft.UI.Xaml.TargetPropertyPath(inx._SurfaceSubject, "BorderBrush")
-							}, "DesktopPrimaryButtonPressedEdgeBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), allowDeferredLoading: true, isDefaultTheme: false);
+							}, "DesktopPrimaryButtonPressedEdgeBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 borderHandler = iod;
 							if (borderHandler == null)
 							{
@@ -235,7 +235,7 @@ namespace CalvoDex.App.Themes
 							global::Microsoft.UI.Xaml.Setter opacitySetter = Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new Microsoft.UI.Xaml.TargetPropertyPath(inx._SurfaceSubject, "Opacity")
-							}, "DesktopDisabledOpacity", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), allowDeferredLoading: true, isDefaultTheme: false);
+							}, "DesktopDisabledOpacity", GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
 							global::CalvoDex.App.Themes.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.XamlApplyHandler0 opacityHandler = iof;
 							if (opacityHandler == null)
 							{

@@ -24,43 +24,43 @@ namespace CalvoDex.App.Themes
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Background"),
-							}, @"DesktopCheckedButtonPressedBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
+							}, @"DesktopCheckedButtonPressedBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 								__that._component_11 = e;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, ird.__nameScope);
-								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonPressedBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonPressedBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "BorderBrush"),
-							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
+							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 								__that._component_12 = n;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, ird.__nameScope);
-								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Foreground"),
-							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
+							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 								__that._component_13 = o;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, ird.__nameScope);
-								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 						}
 						);
@@ -75,56 +75,56 @@ namespace CalvoDex.App.Themes
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Background"),
-							}, @"DesktopCheckedButtonDisabledBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
+							}, @"DesktopCheckedButtonDisabledBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 								__that._component_14 = e;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, ird.__nameScope);
-								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonDisabledBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonDisabledBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "BorderBrush"),
-							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
+							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 								__that._component_15 = n;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, ird.__nameScope);
-								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Foreground"),
-							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
+							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 								__that._component_16 = o;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, ird.__nameScope);
-								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Opacity"),
-							}, @"DesktopDisabledOpacity", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), x =>
+							}, @"DesktopDisabledOpacity", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), x =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_17 = x;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, ird.__nameScope);
-								x.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopDisabledOpacity", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								x.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopDisabledOpacity", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 						}
 						);
@@ -139,43 +139,43 @@ namespace CalvoDex.App.Themes
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Background"),
-							}, @"DesktopCheckedButtonBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
+							}, @"DesktopCheckedButtonBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), e =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 								__that._component_18 = e;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, ird.__nameScope);
-								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "BorderBrush"),
-							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
+							}, @"DesktopCheckedButtonEdgeBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), n =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(n, __settings);
 								__that._component_19 = n;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, ird.__nameScope);
-								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								n.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonEdgeBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 							__p1.Setters.Add(
-							global::CalvoDex.App.Themes.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
+							global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 							DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ird._SurfaceSubject, "Foreground"),
-							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
+							}, @"DesktopCheckedButtonTextBrush", global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext(), true, false), o =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(o, __settings);
 								__that._component_20 = o;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, ird.__nameScope);
-								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.Themes.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
+								o.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DesktopCheckedButtonTextBrush", typeof(object), global::CalvoDex.App.GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext());
 							})));
 						}
 						);

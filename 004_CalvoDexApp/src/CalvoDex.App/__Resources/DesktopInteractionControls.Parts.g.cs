@@ -45,7 +45,8 @@ namespace CalvoDex.App.__Resources
 
 	internal partial class __DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181
 	{
-		// DesktopButtonTemplate: the scope object of afo's state builders (fields as Ξ1's afs holds them).
+		// DesktopButtonTemplate: the scope object of afo's state builders (fields as Ξ1's afs holds them); Build
+		// (DesktopInteractionControls.xaml.error0.cs) builds the Pressed and Disabled states through it.
 		public partial class __ResDicΞ0_ConTem
 		{
 			internal sealed partial class afo

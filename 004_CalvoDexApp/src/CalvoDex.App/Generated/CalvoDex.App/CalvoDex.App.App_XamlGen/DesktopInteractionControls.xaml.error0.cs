@@ -309,10 +309,10 @@ global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rsr, __settings)
 					});})));
 							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
-global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"Pressed", ____rd); __that.Pressed = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"Pressed");})));
+new afo { __settings = __settings, gfr = this, __that = this }.ggh(____rd);})));
 							____v.States.Add(global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(
 						DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181XamlApplyExtensions.DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ____rd => {
-global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____rd, __settings); __nameScope.RegisterName(@"Disabled", ____rd); __that.Disabled = ____rd;global::Uno.UI.Helpers.MarkupHelper.SetXName(____rd, @"Disabled");})));
+new afo { __settings = __settings, gfr = this, __that = this }.ggk(____rd);})));
 						}), ____v =>
 {
 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(____v, __settings); __nameScope.RegisterName(@"CommonStates", ____v); __that.CommonStates = ____v; global::Uno.UI.Helpers.MarkupHelper.SetXName(____v, @"CommonStates");})

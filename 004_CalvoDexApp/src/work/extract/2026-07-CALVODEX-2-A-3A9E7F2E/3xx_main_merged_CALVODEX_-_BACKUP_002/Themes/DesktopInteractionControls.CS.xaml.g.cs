@@ -34,6 +34,7 @@ namespace CalvoDex.App.Themes
 	using Microsoft.UI.Xaml.Navigation;
 	using CalvoDex.App.Themes;
 	using CalvoDex.App;
+	using GlobalStaticResources = global::CalvoDex.App.GlobalStaticResources; // Uno.UI has one too
 
 
 	/// <summary>
