@@ -69,12 +69,7 @@ namespace Microsoft.UI.Xaml.Data
     // An x:Name element of a template, filled in when the element is created.
     public sealed class ElementNameSubject
     {
-        public ElementNameSubject(bool isOptional, string name)
-        {
-            Name = name;
-        }
-
-        public string Name { get; }
+        public ElementNameSubject(bool isOptional, string name) { }
 
         public object ElementInstance { get; set; }
     }

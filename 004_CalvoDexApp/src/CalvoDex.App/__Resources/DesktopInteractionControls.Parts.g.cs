@@ -125,9 +125,7 @@ namespace CalvoDex.App.__Resources
 		// the file that also declared them (__DesktopInteractionControls_c49d….g.cs) holds a second Build and is left out.
 		public partial class __ResDicΞ3_ConTem
 		{
-			private const string __baseUri_prefix_DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181 = "ms-appx:///";
 			private const string __baseUri_DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181 = "ms-appx:///Themes/DesktopInteractionControls.xaml";
-			private object __ResourceOwner_1;
 			private UIElement __rootInstance;
 			private readonly NameScope __nameScope = new();
 			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new(true), _component_1_Holder = new(true), _component_2_Holder = new(true), _component_3_Holder = new(true), _component_4_Holder = new(true);
