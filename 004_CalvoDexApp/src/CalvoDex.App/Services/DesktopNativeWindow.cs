@@ -4,10 +4,10 @@ namespace CalvoDex.App.Services;
 
 public static class DesktopNativeWindow
 {
-    // 交给系统默认的文件管理器打开文件夹。
+    // 交给系统的文件管理器打开文件夹。
     public static async Task OpenFolderAsync(string path)
     {
-        if (!await Launcher.LaunchUriAsync(new Uri(Path.GetFullPath(path))))
+        if (!await Launcher.LaunchFolderPathAsync(path))
         {
             throw new IOException("无法打开文件夹：" + path);
         }
