@@ -60,8 +60,9 @@ public sealed class UpdatesTestBed : IAsyncDisposable
 
     public InstalledAppContext App => new(AppDirectory);
 
-    public AppUpdateCheckService Checks(bool testKey = true) =>
-        new(Settings, App, Client, testKey ? [Convert.ToBase64String(Key.ExportSubjectPublicKeyInfo())] : null);
+    public AppUpdateCheckService Checks(bool testKey = true, bool installed = true) =>
+        new(Settings, installed ? App : new InstalledAppContext(DataDirectory), Client,
+            testKey ? [Convert.ToBase64String(Key.ExportSubjectPublicKeyInfo())] : null);
 
     public InstalledUpdateService Updates => new(InstallRoot, DataDirectory, Client, Started.Add);
 

@@ -88,6 +88,28 @@ public sealed class UpdatesTests
     }
 
     [Fact]
+    public async Task ProgramNotInstalledOpensTheDownloadInTheBrowser()
+    {
+        await using var bed = await UpdatesTestBed.StartAsync();
+        bed.Publish("stable", "9.0.0");
+
+        var result = Assert.IsType<AppUpdateCheckResult.Legacy>(await bed.Checks(installed: false).CheckAsync()).Result;
+
+        Assert.Equal(UpdateCheckStatus.UpdateAvailable, result.Status);
+        await Ui.RunAsync(async () =>
+        {
+            var window = new Window { Content = new Grid() };
+            window.Activate();
+            var shown = UpdatePromptDialog.ShowAsync(result, bed.Settings, UpdatePromptTrigger.Manual, window.Content.XamlRoot);
+            await Ui.WaitUntilAsync(() => UpdatesTestBed.OpenDialog(window.Content.XamlRoot) is not null);
+            UpdatesTestBed.Press(UpdatesTestBed.OpenDialog(window.Content.XamlRoot)!, "PrimaryButton");
+            await shown;
+            window.Close();
+        });
+        Assert.Equal(new Uri(bed.HttpsAddress, "CalvoDex-9.0.0.zip"), Launcher.LaunchedUris[^1]);
+    }
+
+    [Fact]
     public async Task TamperedPackageIsRejectedAndNothingIsPending()
     {
         await using var bed = await UpdatesTestBed.StartAsync();
