@@ -15,21 +15,20 @@ public sealed class UpdatesTests
         Assert.IsType<AppUpdateCheckResult.Installed>(await checks.CheckAsync()).Result;
 
     [Fact]
-    public async Task CheckAgainstReplacementIsRefusedWithoutTheMakersSignature()
+    public async Task SettingsPageShowsTheCheckAgainstTheReplacementRefused()
     {
         await using var bed = await UpdatesTestBed.StartAsync();
         bed.Publish("stable", "1.1.0");
+        var program = await RunningProgram.StartAsync(bed.DataDirectory, "关于");
 
-        var result = await CheckAsync(bed.Checks(testKey: false));
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("UpdateCheckButton")));
+        await program.WaitUntilAsync(() => UpdatesTestBed.OpenDialog(program.Window.Content.XamlRoot) is not null);
 
-        Assert.Equal(InstalledUpdateStatus.Failed, result.Status);
-        Assert.Equal(UpdateErrorKind.InvalidSignature, Assert.IsType<UpdateException>(result.Failure).Kind);
-        await UpdatesTestBed.PromptAsync(result, bed.Updates, bed.Settings, dialog =>
-        {
-            Assert.Contains("更新清单签名无效", UpdatesTestBed.Text(dialog));
-            UpdatesTestBed.Press(dialog, "CloseButton");
-            return Task.CompletedTask;
-        });
+        Assert.Contains("更新清单签名无效", await program.OnUiAsync(() => UpdatesTestBed.Text(UpdatesTestBed.OpenDialog(program.Window.Content.XamlRoot)!)));
+        await program.AnswerDialogAsync("检查更新", "CloseButton");
+        await program.WaitUntilAsync(() => program.Find<Button>("UpdateCheckButton").IsEnabled);
+        Assert.EndsWith("最新版本 —", await program.OnUiAsync(() => program.Find<TextBlock>("VersionInfoText").Text));
+        await program.StopAsync();
     }
 
     [Fact]
