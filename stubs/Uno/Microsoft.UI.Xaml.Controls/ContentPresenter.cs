@@ -6,7 +6,7 @@ using Windows.UI.Text;
 
 namespace Microsoft.UI.Xaml.Controls
 {
-    public class ContentPresenter : FrameworkElement
+    public partial class ContentPresenter : FrameworkElement
     {
         public static readonly DependencyProperty ContentProperty = DependencyProperty.Of<ContentPresenter, object>(nameof(Content));
         public static readonly DependencyProperty ContentTemplateProperty = DependencyProperty.Of<ContentPresenter, DataTemplate>("ContentTemplate");

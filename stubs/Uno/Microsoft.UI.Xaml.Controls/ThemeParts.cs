@@ -37,23 +37,6 @@ namespace Microsoft.UI.Xaml.Controls
     }
 }
 
-namespace Microsoft.UI.Xaml.Data
-{
-    public sealed partial class RelativeSource
-    {
-        public RelativeSource() { }
-        public RelativeSource(RelativeSourceMode mode) => Mode = mode;
-    }
-
-    public static class BindingOperations
-    {
-        public static void SetBinding(DependencyObject target, DependencyProperty property, BindingBase binding)
-        {
-            if (target is FrameworkElement element) element.SetBinding(property, binding);
-        }
-    }
-}
-
 namespace Microsoft.UI.Xaml
 {
     using System;
@@ -67,18 +50,6 @@ namespace Microsoft.UI.Xaml
     public sealed partial class VisualState
     {
         public string Name { get; set; }
-    }
-}
-
-namespace Uno.UI.Helpers
-{
-    using System;
-    using Microsoft.UI.Xaml;
-
-    public static partial class MarkupHelper
-    {
-        // The state's setters are made when the state is set up; nothing here applies states lazily.
-        public static void SetVisualStateLazy(VisualState state, Action build) => build();
     }
 }
 
@@ -112,7 +83,7 @@ namespace Microsoft.UI.Xaml
     using System.Collections;
     using System.Collections.Generic;
 
-    // A style's or visual state's setters, as the generated code adds them.
+    // The base of a style's or visual state's setters (SetterBaseCollection), as the generated code casts them.
     public class DependencyObjectCollection<T> : DependencyObjectCollection, IList<T>
     {
         private readonly List<T> _items = new();
@@ -130,9 +101,5 @@ namespace Microsoft.UI.Xaml
         public void RemoveAt(int index) => _items.RemoveAt(index);
         public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-    }
-
-    public sealed class SetterBaseCollection : DependencyObjectCollection<SetterBase>
-    {
     }
 }

@@ -75,7 +75,7 @@ namespace Microsoft.UI.Xaml
         public SetterBaseCollection Setters { get; } = new();
     }
 
-    public sealed class NameScope
+    public sealed partial class NameScope
     {
         private readonly Dictionary<string, object> _names = new();
 

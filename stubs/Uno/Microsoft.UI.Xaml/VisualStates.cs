@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.UI.Xaml
 {
-    public static class VisualStateManager
+    public static partial class VisualStateManager
     {
         private static readonly DependencyProperty VisualStateGroupsProperty =
             DependencyProperty.Of<VisualStateGroup, IList<VisualStateGroup>>("VisualStateGroups");
