@@ -251,8 +251,8 @@ public sealed class PluginManagementService
             using var package = ZipFile.OpenRead(path);
             var entry = package.GetEntry(ManifestName)
                 ?? throw new PluginOperationException("这不是有效的插件包：缺少 plugin.json。");
-            await using var stream = entry.Open();
-            manifest = await ReadManifestAsync(stream);
+            using var stream = entry.Open();
+            manifest = ReadManifest(stream);
         }
         catch (InvalidDataException exception)
         {
@@ -340,7 +340,7 @@ public sealed class PluginManagementService
         }
 
         using var stream = File.OpenRead(path);
-        var manifest = ReadManifestAsync(stream).GetAwaiter().GetResult();
+        var manifest = ReadManifest(stream);
         if (manifest.Id != id || manifest.Version != version)
         {
             throw new PluginOperationException($"插件文件与记录不符：{id} {version}。");
@@ -349,12 +349,12 @@ public sealed class PluginManagementService
         return manifest;
     }
 
-    private static async Task<PluginManifest> ReadManifestAsync(Stream stream)
+    private static PluginManifest ReadManifest(Stream stream)
     {
         PluginManifest? manifest;
         try
         {
-            manifest = await JsonSerializer.DeserializeAsync<PluginManifest>(stream, Json);
+            manifest = JsonSerializer.Deserialize<PluginManifest>(stream, Json);
         }
         catch (JsonException exception)
         {
