@@ -181,8 +181,11 @@ namespace Microsoft.UI.Xaml.Controls
 
         public bool IsOn { get => Get<bool>(IsOnProperty); set => SetValue(IsOnProperty, value); }
         public object Header { get; set; }
-        public object OnContent { get; set; }
-        public object OffContent { get; set; }
+        public static readonly DependencyProperty OnContentProperty = DependencyProperty.Of<ToggleSwitch, object>(nameof(OnContent));
+        public static readonly DependencyProperty OffContentProperty = DependencyProperty.Of<ToggleSwitch, object>(nameof(OffContent));
+
+        public object OnContent { get => Get<object>(OnContentProperty); set => SetValue(OnContentProperty, value); }
+        public object OffContent { get => Get<object>(OffContentProperty); set => SetValue(OffContentProperty, value); }
 
         public event RoutedEventHandler Toggled;
 

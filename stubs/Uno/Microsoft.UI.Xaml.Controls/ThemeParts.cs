@@ -9,6 +9,10 @@ namespace Microsoft.UI.Xaml.Controls
     {
     }
 
+    public class GridView : Primitives.Selector
+    {
+    }
+
     public class ItemsPresenter : FrameworkElement
     {
     }
@@ -59,10 +63,11 @@ namespace Uno.UI.Helpers.Xaml
 
     public static partial class SetterExtensions
     {
-        // The form the DesktopThemeResources helpers call, with the parse context typed as object.
+        // The form the DesktopThemeResources helpers and singleton entries call, with the parse context typed as object
+        // (the entries name the flags as another generator run does).
         public static Setter ApplyThemeResourceUpdateValues(this Setter setter, string themeResourceKey, object context,
-            bool isThemeResourceExtension = true, bool isHotReloadSupported = false)
-            => ApplyThemeResourceUpdateValues(setter, themeResourceKey, context as Uno.UI.Xaml.XamlParseContext, isThemeResourceExtension, isHotReloadSupported);
+            bool isThemeDictionaryResource = true, bool isAppResourceCandidate = false)
+            => ApplyThemeResourceUpdateValues(setter, themeResourceKey, context as Uno.UI.Xaml.XamlParseContext, isThemeDictionaryResource, false);
     }
 }
 

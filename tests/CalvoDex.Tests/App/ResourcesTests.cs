@@ -35,12 +35,17 @@ public sealed class ResourcesTests
             (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
             (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
             (Style)Application.Current.Resources[typeof(GridViewItem)]));
+        // keys the settings pages read
+        var readByCode = await program.OnUiAsync(() =>
+            new[] { "CalvoDexPageTitleStyle", "CalvoDexSectionTitleStyle", "DesktopSwitchOffBrush" }
+                .Select(key => Application.Current.Resources[key]).ToList());
 
         Assert.Equal(typeof(Border), style.TargetType);
         Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
             && Equals(s.Value, CalvoDex.App.Services.DesktopElementRole.StatusSelection));
         Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
         Assert.Same(gridItem, implicitGridItem.BasedOn);
+        Assert.All(readByCode, Assert.NotNull);
         await program.StopAsync();
     }
 }

@@ -33,6 +33,16 @@ namespace CalvoDex.App
 			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.7.xaml.cs)
 			//   names as BasedOn, "DesktopGridViewItemStyle"; Get_165, a keyless GridViewItem style BasedOn it, is the implicit
 			//   one, as BuildDefaultGridViewItemStyle there. No file names Get_166's key: it is not entered.
+			// - Get_131…Get_148 (ResourceDictionaries/DesktopThemeResources.xaml.cs, CalvoDex/obj/…/_scratch.normalized.g.cs):
+			//   the keys of the V2 XAML's entries at the same places (CalvoDex.V2/Themes/DesktopThemeResources.xaml, entries
+			//   131…148, same target types, same order), which agree with what the generated entries name: Get_134/Get_135
+			//   are BasedOn "CalvoDexCardStyle" (Get_133), Get_141 sets Template to "DesktopSwitchTemplate" (Get_140, not
+			//   compiled), Get_142/Get_143 are BasedOn "DesktopToggleSwitchStyle" (Get_141); the keyless ones are implicit.
+			//   Not entered: Get_133 (role SectionSurface) and Get_141, Get_147, Get_148 (role Control), with Get_134/Get_135
+			//   and Get_142/Get_143 that are BasedOn them, and Get_144…Get_146, BasedOn the DesktopInteractionControls styles
+			//   (role Control): an element with those roles makes DesktopElementAppearance read
+			//   "DesktopSectionRadius" / "DesktopControlRadius" (and the other plain values of Get_69…Get_130), whose entries
+			//   are in no file, so the settings screen would stop at start.
 			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
 			{
 				dictionary["DesktopStatusSelectionStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_5);
@@ -84,6 +94,12 @@ namespace CalvoDex.App
 				dictionary["SearchBoxBorderBrushFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_66);
 				dictionary["SearchBoxBorderBrushPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_67);
 				dictionary["SearchBoxBackgroundFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_68);
+				dictionary["CalvoDexPageTitleStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_131);
+				dictionary["CalvoDexSectionTitleStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_132);
+				dictionary["DesktopSwitchOffBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_136);
+				dictionary["DesktopSwitchOffHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_137);
+				dictionary["DesktopSwitchOnBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_138);
+				dictionary["DesktopSwitchOnHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_139);
 				dictionary["DesktopGridViewItemStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_164);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.GridViewItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_165);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_167);

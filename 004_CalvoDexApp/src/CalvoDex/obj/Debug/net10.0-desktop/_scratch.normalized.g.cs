@@ -30,12 +30,14 @@ public sealed partial class GlobalStaticResources
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
   object Get_148(global::System.Object __ResourceOwner_1) => GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CalvoDex.App.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Style { TargetType = typeof(Microsoft.UI.Xaml.Controls.GridView), Setters = { GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter { Property = CalvoDex.App.Services.DesktopElementAppearance.RoleProperty, Value = CalvoDex.App.Services.DesktopElementRole.Control }) } }, __innerInstance => { __innerInstance.BasedOn = (global::Microsoft.UI.Xaml.Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DefaultGridViewStyle", typeof(Microsoft.UI.Xaml.Style), __ParseContext_); }));
+#if THEME_TEMPLATES_148_149 // Get_149/Get_150 build templates 148 and 149, whose template classes stay out of the build (README "Left out of the build")
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
   object Get_149(global::System.Object __ResourceOwner_1) => GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ControlTemplate>(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ148_ConTem));
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
   [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
   object Get_150(global::System.Object __ResourceOwner_1) => GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ControlTemplate>(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ149_ConTem));
+#endif
  }
 }
 }
