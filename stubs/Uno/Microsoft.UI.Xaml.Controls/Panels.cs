@@ -93,7 +93,8 @@ namespace Microsoft.UI.Xaml.Controls
         public IList<RowDefinition> RowDefinitions { get; } = new List<RowDefinition>();
         public double ColumnSpacing { get; set; }
         public double RowSpacing { get; set; }
-        public Thickness Padding { get; set; }
+        public static readonly DependencyProperty PaddingProperty = DependencyProperty.Of<Grid, Thickness>(nameof(Padding));
+        public Thickness Padding { get => Get<Thickness>(PaddingProperty); set => SetValue(PaddingProperty, value); }
 
         public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
         public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);

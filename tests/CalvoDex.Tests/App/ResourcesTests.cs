@@ -35,10 +35,11 @@ public sealed class ResourcesTests
             (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
             (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
             (Style)Application.Current.Resources[typeof(GridViewItem)]));
-        // keys the settings pages read
-        var readByCode = await program.OnUiAsync(() =>
+        // keys the settings pages read, and the expander header template (template 148)
+        var (readByCode, expanderHeader) = await program.OnUiAsync(() => (
             new[] { "CalvoDexPageTitleStyle", "CalvoDexSectionTitleStyle", "DesktopSwitchOffBrush" }
-                .Select(key => Application.Current.Resources[key]).ToList());
+                .Select(key => Application.Current.Resources[key]).ToList(),
+            Application.Current.Resources["DesktopExpanderHeaderTemplate"]));
 
         Assert.Equal(typeof(Border), style.TargetType);
         Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
@@ -46,6 +47,7 @@ public sealed class ResourcesTests
         Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
         Assert.Same(gridItem, implicitGridItem.BasedOn);
         Assert.All(readByCode, Assert.NotNull);
+        Assert.IsType<ControlTemplate>(expanderHeader);
         await program.StopAsync();
     }
 }

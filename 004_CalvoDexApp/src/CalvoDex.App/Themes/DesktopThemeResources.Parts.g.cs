@@ -43,6 +43,12 @@ namespace CalvoDex.App
 			//   (role Control): an element with those roles makes DesktopElementAppearance read
 			//   "DesktopSectionRadius" / "DesktopControlRadius" (and the other plain values of Get_69…Get_130), whose entries
 			//   are in no file, so the settings screen would stop at start.
+			// - Get_149 builds template 148, "DesktopExpanderHeaderTemplate": the header template template 149's helper
+			//   (main/src/…/__Resources/DesktopThemeResources.generated.cs) gives its header (V2 entry 149 too).
+			// The builders of the compiled templates, in the form the singleton's other dictionaries have
+			// (apps/…/win-x64/GlobalStaticResources.cs: Build_ResDicΞN_ConTem => new __ResDicΞN_ConTem().Build(...)).
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ148_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem().Build(__owner, __settings);
+
 			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
 			{
 				dictionary["DesktopStatusSelectionStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_5);
@@ -100,6 +106,7 @@ namespace CalvoDex.App
 				dictionary["DesktopSwitchOffHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_137);
 				dictionary["DesktopSwitchOnBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_138);
 				dictionary["DesktopSwitchOnHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_139);
+				dictionary["DesktopExpanderHeaderTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_149);
 				dictionary["DesktopGridViewItemStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_164);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.GridViewItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_165);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_167);

@@ -47,15 +47,15 @@ namespace CalvoDex.App.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty,
+						global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="Content", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty,
+						global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="ContentTemplate", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.ContentPresenter.ForegroundProperty,
+						global::Microsoft.UI.Xaml.Controls.ContentPresenter.ForegroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="Foreground", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
 					__p1.CreationComplete();
@@ -66,11 +66,11 @@ namespace CalvoDex.App.__Resources
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Microsoft.UI.Xaml.Data. BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="Foreground", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data. BindingOperations.SetBinding(
 						__p1,
-						@global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron.IsOpenProperty,
+						global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron.IsOpenProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="IsChecked", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
 					__p1.CreationComplete();
@@ -80,7 +80,7 @@ namespace CalvoDex.App.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty,
+						global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="Padding", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
 					__p1.CreationComplete();
@@ -92,19 +92,19 @@ namespace CalvoDex.App.__Resources
 					__that.ExpanderHeaderSurface= __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="Background", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty,
+						global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="BorderBrush", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty,
+						global::Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="BorderThickness", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
 						__p1,
-						@global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty,
+						global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding() { Path="CornerRadius", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } );
 					global::Microsoft.UI.Xaml.Controls.Control.SetIsTemplateFocusTarget(__p1, true);
 					global::Microsoft.UI.Xaml.Controls.Border @__256 =@__p1;

@@ -2,6 +2,7 @@ namespace CalvoDex.App.__Resources
 {
 		internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 		{
+#if THEME_TEMPLATE_139 // template 139 (its helper part and thumb template): not compiled (README "Left out of the build")
 			public partial class __ResDicΞ139_ConTem {
 				internal sealed partial class ahh
 				{
@@ -138,6 +139,7 @@ namespace CalvoDex.App.__Resources
 				}
 				private global::Microsoft.UI.Xaml.NameScope __nameScope = new();
 			}
+#endif
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -207,18 +209,18 @@ namespace CalvoDex.App.__Resources
 				}
 				public global::Microsoft.UI.Xaml.UIElement Build(object? __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
-					var state = new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem.ahp();
+					var state = new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem.HeaderTemplateApply();
 					state.__settings = __settings;
-					state.gvd = this;
+					state.__owner = this;
 					state.__that = this;
 					this.__ResourceOwner_1 = __ResourceOwner_1;
 					var headerSurface = new global::Microsoft.UI.Xaml.Controls.Border {IsParsing = true, Name = "ExpanderHeaderSurface"};
-					headerSurface.Child = global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid {IsParsing = true, ColumnDefinitions = {new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}}, ColumnSpacing = 16, Children = 
+					headerSurface.Child = global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid {IsParsing = true, ColumnDefinitions = {new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)}, new global::Microsoft.UI.Xaml.Controls.ColumnDefinition{Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}}, ColumnSpacing = 16, Children = 
 					{
-						global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter {IsParsing = true, HorizontalContentAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler6(state.gvt))),
-						global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties<global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron {IsParsing = true}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler16(state.gvu)))
-					}}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler10(state.gvv)));
-					__rootInstance = global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(headerSurface, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler17(state.gvw)));
+						global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter {IsParsing = true, HorizontalContentAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler6(state.ApplyContentPresenter))),
+						global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron {IsParsing = true}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler16(state.ApplyDisclosureChevron)))
+					}}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler10(state.ApplyLayoutGrid)));
+					__rootInstance = global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(headerSurface, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler17(state.ApplyHeaderSurface)));
 					if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement element)
 					{
 						element.Loading += __UpdateBindingsAndResources; ;
