@@ -135,13 +135,11 @@ __p1.Value = (global::System.Object)global::Uno.UI.ResourceResolverSingleton.Ins
             {
                 return global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.SolidColorBrush {Color = global::Microsoft.UI.ColorHelper.FromARGB(255, 32, 109, 204)});
             }
-#if THEME_TEMPLATE_139 // Get_140 builds template 139 (DesktopSwitchTemplate), whose template class stays out of the build (README "Left out of the build")
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
             private object Get_140(global::System.Object __ResourceOwner_1)
             {
                 return global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ139_ConTem)));
             }
-#endif
         }
 }

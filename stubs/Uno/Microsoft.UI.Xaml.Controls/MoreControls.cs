@@ -71,5 +71,9 @@ namespace Microsoft.UI.Xaml.Shapes
         public Brush Fill { get => Get<Brush>(FillProperty); set => SetValue(FillProperty, value); }
     }
 
-    public sealed class Rectangle : Shape { }
+    public sealed class Rectangle : Shape
+    {
+        public double RadiusX { get; set; }
+        public double RadiusY { get; set; }
+    }
 }

@@ -41,6 +41,20 @@ namespace Microsoft.UI.Xaml.Controls
     }
 }
 
+namespace Microsoft.UI.Xaml.Controls.Primitives
+{
+    public class Thumb : Control
+    {
+    }
+}
+
+namespace Microsoft.UI.Xaml.Shapes
+{
+    public sealed class Ellipse : Shape
+    {
+    }
+}
+
 namespace Microsoft.UI.Xaml
 {
     using System;

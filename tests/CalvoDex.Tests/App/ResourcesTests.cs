@@ -35,11 +35,11 @@ public sealed class ResourcesTests
             (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
             (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
             (Style)Application.Current.Resources[typeof(GridViewItem)]));
-        // keys the settings pages read, and the expander header template (template 148)
-        var (readByCode, expanderHeader) = await program.OnUiAsync(() => (
+        // keys the settings pages read, and the compiled templates (139, 148)
+        var (readByCode, templates) = await program.OnUiAsync(() => (
             new[] { "CalvoDexPageTitleStyle", "CalvoDexSectionTitleStyle", "DesktopSwitchOffBrush" }
                 .Select(key => Application.Current.Resources[key]).ToList(),
-            Application.Current.Resources["DesktopExpanderHeaderTemplate"]));
+            new[] { "DesktopSwitchTemplate", "DesktopExpanderHeaderTemplate" }.Select(key => Application.Current.Resources[key]).ToList()));
 
         Assert.Equal(typeof(Border), style.TargetType);
         Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
@@ -47,7 +47,7 @@ public sealed class ResourcesTests
         Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
         Assert.Same(gridItem, implicitGridItem.BasedOn);
         Assert.All(readByCode, Assert.NotNull);
-        Assert.IsType<ControlTemplate>(expanderHeader);
+        Assert.All(templates, template => Assert.IsType<ControlTemplate>(template));
         await program.StopAsync();
     }
 }

@@ -10,9 +10,36 @@ namespace CalvoDex.App.__Resources
 	internal static partial class DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions
 	{
 		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
 		public delegate void XamlApplyHandler10(global::Microsoft.UI.Xaml.Controls.Grid instance);
 		public delegate void XamlApplyHandler16(global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron instance);
 		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.Border instance);
+
+		// Template 139's build (desktop/switch/…) passes lambdas: they take the overload of their element's type; these
+		// three element types have no numbered handler in any file.
+		public static global::Microsoft.UI.Xaml.Controls.Primitives.Thumb DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Thumb instance, global::System.Action<global::Microsoft.UI.Xaml.Controls.Primitives.Thumb> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+
+		public static global::Microsoft.UI.Xaml.Media.TranslateTransform DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Media.TranslateTransform instance, global::System.Action<global::Microsoft.UI.Xaml.Media.TranslateTransform> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+
+		public static global::Microsoft.UI.Xaml.Shapes.Ellipse DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Ellipse instance, global::System.Action<global::Microsoft.UI.Xaml.Shapes.Ellipse> apply)
+		{
+			apply(instance);
+			return instance;
+		}
+
+		public static global::Microsoft.UI.Xaml.Shapes.Rectangle DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, XamlApplyHandler7 apply)
+		{
+			apply(instance);
+			return instance;
+		}
 
 		public static global::Microsoft.UI.Xaml.Controls.ContentPresenter DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, XamlApplyHandler6 apply)
 		{

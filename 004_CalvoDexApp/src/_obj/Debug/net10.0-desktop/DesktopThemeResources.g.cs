@@ -2,7 +2,7 @@ namespace CalvoDex.App.__Resources
 {
 		internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 		{
-#if THEME_TEMPLATE_139 // template 139 (its helper part and thumb template): not compiled (README "Left out of the build")
+#if THEME_TEMPLATE_139_AHH // template 139's helper ahh of another generator run: the compiled build of 139 (desktop/switch/…) does not use it, and its fields (__settings, __that, gsq) are in no file
 			public partial class __ResDicΞ139_ConTem {
 				internal sealed partial class ahh
 				{
@@ -104,6 +104,7 @@ namespace CalvoDex.App.__Resources
 				}
 
 			}
+#endif
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -119,7 +120,7 @@ namespace CalvoDex.App.__Resources
 				public global::Microsoft.UI.Xaml.UIElement Build(object? __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					this.__ResourceOwner_1 = __ResourceOwner_1;
-					__rootInstance = global::CalvoDex.App.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle {IsParsing = true, Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent)}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler7((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) =>
+					__rootInstance = global::CalvoDex.App.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle {IsParsing = true, Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent)}, new global::CalvoDex.App.__Resources.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler7((global::Microsoft.UI.Xaml.Shapes.Rectangle __p1) =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
@@ -139,7 +140,6 @@ namespace CalvoDex.App.__Resources
 				}
 				private global::Microsoft.UI.Xaml.NameScope __nameScope = new();
 			}
-#endif
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
