@@ -60,6 +60,9 @@ namespace Microsoft.UI.Xaml.Markup
     {
         public ComponentHolder(bool isStrong) { }
 
+        // The form another generator run calls (ComponentHolder(isStatic: ...)); the second parameter only tells it apart.
+        public ComponentHolder(bool isStatic, bool otherRun = true) : this(isStatic) { }
+
         public object Instance { get; set; }
     }
 }

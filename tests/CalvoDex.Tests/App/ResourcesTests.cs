@@ -35,11 +35,12 @@ public sealed class ResourcesTests
             (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
             (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
             (Style)Application.Current.Resources[typeof(GridViewItem)]));
-        // keys the settings pages read, and the compiled templates (139, 148)
+        // keys the settings pages read, and the compiled templates (139, 148; 172 in the implicit ProgressRing style)
         var (readByCode, templates) = await program.OnUiAsync(() => (
             new[] { "CalvoDexPageTitleStyle", "CalvoDexSectionTitleStyle", "DesktopSwitchOffBrush" }
                 .Select(key => Application.Current.Resources[key]).ToList(),
-            new[] { "DesktopSwitchTemplate", "DesktopExpanderHeaderTemplate" }.Select(key => Application.Current.Resources[key]).ToList()));
+            new[] { "DesktopSwitchTemplate", "DesktopExpanderHeaderTemplate" }.Select(key => Application.Current.Resources[key])
+                .Append(((Style)Application.Current.Resources[typeof(ProgressRing)]).Setters.OfType<Setter>().Single(s => s.Property == Control.TemplateProperty).Value).ToList()));
 
         Assert.Equal(typeof(Border), style.TargetType);
         Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty

@@ -43,12 +43,17 @@ namespace CalvoDex.App
 			//   (role Control): an element with those roles makes DesktopElementAppearance read
 			//   "DesktopSectionRadius" / "DesktopControlRadius" (and the other plain values of Get_69…Get_130), whose entries
 			//   are in no file, so the settings screen would stop at start.
+			// - Get_170, Get_173 (platforms/…/GlobalStaticResources.0.cs): the x:Class's Build_ResDic keys, in the same order as
+			//   Get_169…Get_173, "DesktopProgressRingTemplate" (template 168, not compiled), the implicit ContentDialog style,
+			//   "DesktopComboBoxItemTemplate" (170) and "DesktopNativeComboBoxItemStyle" (171, not compiled), and the implicit
+			//   ProgressRing style, same setters as Get_170 and Get_173.
 			// - Get_140 builds template 139, "DesktopSwitchTemplate": the template Get_141 (DesktopToggleSwitchStyle) sets.
 			// - Get_149 builds template 148, "DesktopExpanderHeaderTemplate": the header template template 149's helper
 			//   (main/src/…/__Resources/DesktopThemeResources.generated.cs) gives its header (V2 entry 149 too).
 			// The builders of the compiled templates, in the form the singleton's other dictionaries have
 			// (apps/…/win-x64/GlobalStaticResources.cs: Build_ResDicΞN_ConTem => new __ResDicΞN_ConTem().Build(...)).
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ139_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ139_ConTem().Build(__owner, __settings);
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ148_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem().Build(__owner, __settings);
 
 			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
@@ -110,6 +115,8 @@ namespace CalvoDex.App
 				dictionary["DesktopSwitchOnHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_139);
 				dictionary["DesktopSwitchTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_140);
 				dictionary["DesktopExpanderHeaderTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_149);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ContentDialog)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_170);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_173);
 				dictionary["DesktopGridViewItemStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_164);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.GridViewItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_165);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_167);

@@ -157,3 +157,9 @@ namespace Uno.Disposables
 namespace Uno.Foundation.Logging
 {
 }
+
+// Namespaces the DesktopThemeResources singleton part platforms/…/GlobalStaticResources.0.cs names in its usings; no type
+// of theirs is used.
+namespace CalvoDex.Platform.Windows.Tray
+{
+}

@@ -16,6 +16,7 @@ namespace CalvoDex.App.__Resources
 	/// </summary>
 	internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 	{
+#if THEME_TEMPLATE_171 // template 171's helper part: template 171 is not compiled (README "Left out of the build")
 		/// <summary>
 		/// Resources in DesktopThemeResources.xaml
 		/// </summary>
@@ -108,6 +109,7 @@ namespace CalvoDex.App.__Resources
 			}
 
 		}
+#endif
 		/// <summary>
 		/// Resources in DesktopThemeResources.xaml
 		/// </summary>
@@ -181,6 +183,7 @@ namespace CalvoDex.App.__Resources
 			{
 			}
 		}
+#if THEME_TEMPLATE_173 // template 173's build: it hands over ald.ibv and ald.ibw, which no file declares (README "Left out of the build")
 		/// <summary>
 		/// Resources in DesktopThemeResources.xaml
 		/// </summary>
@@ -276,5 +279,6 @@ namespace CalvoDex.App.__Resources
 			{
 			}
 		}
+#endif
 	}
 }

@@ -17,12 +17,14 @@ namespace CalvoDex.App
 	{
 		internal sealed partial class ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282 : global::Uno.UI.IXamlResourceDictionaryProvider
 		{
+#if THEME_TEMPLATE_168 // Get_169 builds template 168, which is not compiled (README "Left out of the build")
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_169(object __ResourceOwner_1)
 			{
 				return global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ168_ConTem));
 			}
+#endif
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_170(object __ResourceOwner_1)
@@ -63,6 +65,7 @@ namespace CalvoDex.App
 				, "DesktopTextBrush", __ParseContext_, true, false), o => ((global::Microsoft.UI.Xaml.Setter)o).Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopTextBrush", typeof(object), __ParseContext_))));
 				return global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(wgStyle_);
 			}
+#if THEME_TEMPLATES_170_171 // Get_171 and Get_172 build templates 170 and 171, which are not compiled (README "Left out of the build")
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_171(object __ResourceOwner_1)
@@ -84,6 +87,7 @@ namespace CalvoDex.App
 				));
 				return global::CalvoDex.App.GlobalStaticResources.__PreserveProperties(global::CalvoDex.App.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(wgStyle_, o => ((Microsoft.UI.Xaml.Style)o).BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopNativeComboBoxItemStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_)));
 			}
+#endif
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_173(object __ResourceOwner_1)
