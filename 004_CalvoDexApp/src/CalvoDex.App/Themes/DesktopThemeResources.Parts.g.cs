@@ -25,8 +25,8 @@ namespace CalvoDex.App
 			// dictionary; a key is entered only where a file names it:
 			// - Get_5…Get_68: each has the same body, in the same order, as a named builder of the x:Class
 			//   (Themes/DesktopThemeResources.uno.xaml.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
-			//   "Desktop" prefix every style key of this dictionary has (a builder's name leaves it out, as .9.cs's
-			//   CreateDataTextStyle does for "DesktopDataTextStyle").
+			//   "Desktop" prefix the Desktop* style keys have (a builder's name leaves it out, as .9.cs's
+			//   CreateDataTextStyle does for "DesktopDataTextStyle"; the V2 XAML's entries 5…8 have the same four keys).
 			// - Get_164…Get_168 (obj/x64/Release/…/GlobalStaticResources.cs): the x:Class's Build_ResDic
 			//   (App/Themes/DesktopThemeResources.2.cs) keys the entries that follow in the same order: Get_167 is its
 			//   implicit ComboBoxItem style (BasedOn DesktopNativeComboBoxItemStyle), Get_168 its "DesktopTextBoxStyle"
