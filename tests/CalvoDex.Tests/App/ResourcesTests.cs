@@ -35,12 +35,20 @@ public sealed class ResourcesTests
             (SolidColorBrush)Application.Current.Resources["SystemAccentColorBrush"],
             (Style)Application.Current.Resources["DesktopGridViewItemStyle"],
             (Style)Application.Current.Resources[typeof(GridViewItem)]));
+        // keys the settings pages read, and the compiled templates (139, 148; 172 in the implicit ProgressRing style)
+        var (readByCode, templates) = await program.OnUiAsync(() => (
+            new[] { "CalvoDexPageTitleStyle", "CalvoDexSectionTitleStyle", "DesktopSwitchOffBrush" }
+                .Select(key => Application.Current.Resources[key]).ToList(),
+            new[] { "DesktopSwitchTemplate", "DesktopExpanderHeaderTemplate" }.Select(key => Application.Current.Resources[key])
+                .Append(((Style)Application.Current.Resources[typeof(ProgressRing)]).Setters.OfType<Setter>().Single(s => s.Property == Control.TemplateProperty).Value).ToList()));
 
         Assert.Equal(typeof(Border), style.TargetType);
         Assert.Contains(style.Setters.OfType<Setter>(), s => s.Property == CalvoDex.App.Services.DesktopElementAppearance.RoleProperty
             && Equals(s.Value, CalvoDex.App.Services.DesktopElementRole.StatusSelection));
         Assert.Equal(Windows.UI.Color.FromArgb(255, 246, 185, 37), accent.Color);
         Assert.Same(gridItem, implicitGridItem.BasedOn);
+        Assert.All(readByCode, Assert.NotNull);
+        Assert.All(templates, template => Assert.IsType<ControlTemplate>(template));
         await program.StopAsync();
     }
 }

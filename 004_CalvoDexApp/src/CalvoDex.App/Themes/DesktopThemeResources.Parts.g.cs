@@ -25,14 +25,37 @@ namespace CalvoDex.App
 			// dictionary; a key is entered only where a file names it:
 			// - Get_5…Get_68: each has the same body, in the same order, as a named builder of the x:Class
 			//   (Themes/DesktopThemeResources.uno.xaml.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
-			//   "Desktop" prefix every style key of this dictionary has (a builder's name leaves it out, as .9.cs's
-			//   CreateDataTextStyle does for "DesktopDataTextStyle").
+			//   "Desktop" prefix the Desktop* style keys have (a builder's name leaves it out, as .9.cs's
+			//   CreateDataTextStyle does for "DesktopDataTextStyle"; the V2 XAML's entries 5…8 have the same four keys).
 			// - Get_164…Get_168 (obj/x64/Release/…/GlobalStaticResources.cs): the x:Class's Build_ResDic
 			//   (App/Themes/DesktopThemeResources.2.cs) keys the entries that follow in the same order: Get_167 is its
 			//   implicit ComboBoxItem style (BasedOn DesktopNativeComboBoxItemStyle), Get_168 its "DesktopTextBoxStyle"
 			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.7.xaml.cs)
 			//   names as BasedOn, "DesktopGridViewItemStyle"; Get_165, a keyless GridViewItem style BasedOn it, is the implicit
 			//   one, as BuildDefaultGridViewItemStyle there. No file names Get_166's key: it is not entered.
+			// - Get_131…Get_148 (ResourceDictionaries/DesktopThemeResources.xaml.cs, CalvoDex/obj/…/_scratch.normalized.g.cs):
+			//   the keys of the V2 XAML's entries at the same places (CalvoDex.V2/Themes/DesktopThemeResources.xaml, entries
+			//   131…148, same target types, same order), which agree with what the generated entries name: Get_134/Get_135
+			//   are BasedOn "CalvoDexCardStyle" (Get_133), Get_141 sets Template to "DesktopSwitchTemplate" (Get_140, not
+			//   compiled), Get_142/Get_143 are BasedOn "DesktopToggleSwitchStyle" (Get_141); the keyless ones are implicit.
+			//   Not entered: Get_133 (role SectionSurface) and Get_141, Get_147, Get_148 (role Control), with Get_134/Get_135
+			//   and Get_142/Get_143 that are BasedOn them, and Get_144…Get_146, BasedOn the DesktopInteractionControls styles
+			//   (role Control): an element with those roles makes DesktopElementAppearance read
+			//   "DesktopSectionRadius" / "DesktopControlRadius" (and the other plain values of Get_69…Get_130), whose entries
+			//   are in no file, so the settings screen would stop at start.
+			// - Get_170, Get_173 (platforms/…/GlobalStaticResources.0.cs): the x:Class's Build_ResDic keys, in the same order as
+			//   Get_169…Get_173, "DesktopProgressRingTemplate" (template 168, not compiled), the implicit ContentDialog style,
+			//   "DesktopComboBoxItemTemplate" (170) and "DesktopNativeComboBoxItemStyle" (171, not compiled), and the implicit
+			//   ProgressRing style, same setters as Get_170 and Get_173.
+			// - Get_140 builds template 139, "DesktopSwitchTemplate": the template Get_141 (DesktopToggleSwitchStyle) sets.
+			// - Get_149 builds template 148, "DesktopExpanderHeaderTemplate": the header template template 149's helper
+			//   (main/src/…/__Resources/DesktopThemeResources.generated.cs) gives its header (V2 entry 149 too).
+			// The builders of the compiled templates, in the form the singleton's other dictionaries have
+			// (apps/…/win-x64/GlobalStaticResources.cs: Build_ResDicΞN_ConTem => new __ResDicΞN_ConTem().Build(...)).
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ139_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ139_ConTem().Build(__owner, __settings);
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ148_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem().Build(__owner, __settings);
+
 			private void AddEntries(global::Microsoft.UI.Xaml.ResourceDictionary dictionary)
 			{
 				dictionary["DesktopStatusSelectionStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_5);
@@ -84,6 +107,16 @@ namespace CalvoDex.App
 				dictionary["SearchBoxBorderBrushFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_66);
 				dictionary["SearchBoxBorderBrushPointerOver"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_67);
 				dictionary["SearchBoxBackgroundFocused"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_68);
+				dictionary["CalvoDexPageTitleStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_131);
+				dictionary["CalvoDexSectionTitleStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_132);
+				dictionary["DesktopSwitchOffBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_136);
+				dictionary["DesktopSwitchOffHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_137);
+				dictionary["DesktopSwitchOnBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_138);
+				dictionary["DesktopSwitchOnHoverBrush"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_139);
+				dictionary["DesktopSwitchTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_140);
+				dictionary["DesktopExpanderHeaderTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_149);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ContentDialog)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_170);
+				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ProgressRing)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_173);
 				dictionary["DesktopGridViewItemStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_164);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.GridViewItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_165);
 				dictionary[typeof(global::Microsoft.UI.Xaml.Controls.ComboBoxItem)] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, Get_167);
