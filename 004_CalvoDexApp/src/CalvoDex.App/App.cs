@@ -36,8 +36,8 @@ public sealed partial class App : Application
         services.AddSingleton<PluginContributionRegistry>();
         services.AddSingleton(provider => new PluginManagementService(
             Path.Combine(DataDirectory, "Plugins"), provider.GetRequiredService<PluginContributionRegistry>()));
-        services.AddSingleton(InstalledAppContext.Current);
-        services.AddSingleton(new InstalledUpdateService(InstalledAppContext.Current.InstallRoot ?? AppContext.BaseDirectory, DataDirectory));
+        services.AddSingleton(Installation);
+        services.AddSingleton(new InstalledUpdateService(Installation.InstallRoot ?? AppContext.BaseDirectory, DataDirectory, start: StartInstalledVersion));
         services.AddSingleton(new RollbackDataStore(DataDirectory));
         services.AddSingleton(provider => new AppUpdateCheckService(
             provider.GetRequiredService<DesktopSettingsStore>(), provider.GetRequiredService<InstalledAppContext>()));
@@ -57,6 +57,12 @@ public sealed partial class App : Application
         new("CalvoDex.Plugin.Base", "CalvoDex 基础插件",
             typeof(PluginBaseServices).Assembly.GetName().Version?.ToString(3) ?? "", [])
     ];
+
+    /// <summary>安装版上下文：默认按程序所在目录判断；只有测试在启动前另设（如同更新公钥只由测试传入）。</summary>
+    internal static InstalledAppContext Installation { get; set; } = InstalledAppContext.Current;
+
+    /// <summary>更新或恢复后重启时启动安装版程序的方式；为 null 时启动进程。只有测试在启动前另设。</summary>
+    internal static Action<string>? StartInstalledVersion { get; set; }
 
     /// <summary>最近一次检查更新得到的最新版本。</summary>
     public static string? LatestVersion { get; set; }

@@ -1,3 +1,4 @@
+using CalvoDex.App.Services;
 using CalvoDex.App.Views;
 using CalvoDex.Contracts;
 using Microsoft.UI.Xaml;
@@ -23,10 +24,14 @@ internal sealed class RunningProgram
     public CalvoDex.App.App App { get; }
     public bool HasExited => !_thread.IsAlive;
 
-    /// <summary>Starts the program and opens <paramref name="section"/> of its settings screen.</summary>
-    public static async Task<RunningProgram> StartAsync(string dataDirectory, string section = "外观")
+    /// <summary>Starts the program and opens <paramref name="section"/> of its settings screen; given <paramref name="installed"/>,
+    /// the program sees itself installed there and hands restarts to <paramref name="start"/>.</summary>
+    public static async Task<RunningProgram> StartAsync(string dataDirectory, string section = "外观",
+        InstalledAppContext? installed = null, Action<string>? start = null)
     {
         AppServices.MainWindow = null!;
+        CalvoDex.App.App.Installation = installed ?? InstalledAppContext.Current;
+        CalvoDex.App.App.StartInstalledVersion = start;
         Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", dataDirectory);
         var thread = new Thread(() => CalvoDex.App.Program.Main()) { IsBackground = true };
         thread.Start();
@@ -37,6 +42,8 @@ internal sealed class RunningProgram
                 throw new TimeoutException("The main window did not open.");
             await Task.Delay(20);
         }
+        // The program has taken them; later starts (and Apps made directly) get the defaults.
+        (CalvoDex.App.App.Installation, CalvoDex.App.App.StartInstalledVersion) = (InstalledAppContext.Current, null);
         var window = (Window)AppServices.MainWindow;
         var program = new RunningProgram(thread, window, (CalvoDex.App.App)Application.Current);
         await program.ShowSectionAsync(section);
@@ -116,6 +123,14 @@ internal sealed class RunningProgram
         // A settings page has read its settings once it shows the plugin status.
         if (await OnUiAsync(() => Find<Frame>("SettingsFrame").Content is AppSettingsPage))
             await WaitUntilAsync(() => Find<TextBlock>("PluginHostStatusText").Text.Length > 0);
+    }
+
+    /// <summary>Waits until the program ends by itself.</summary>
+    public async Task ExitedAsync()
+    {
+        if (!await Task.Run(() => _thread.Join(TimeSpan.FromSeconds(20))))
+            throw new TimeoutException("The program did not exit.");
+        Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", null);
     }
 
     public async Task StopAsync()

@@ -3,6 +3,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 using CalvoDex.App.Services;
+using CalvoDex.App.Views;
 using CalvoDex.Plugin.Base.Services;
 using CalvoDex.UpdateServer;
 using Microsoft.AspNetCore.Builder;
@@ -65,6 +66,31 @@ public sealed class UpdatesTestBed : IAsyncDisposable
             testKey ? [Convert.ToBase64String(Key.ExportSubjectPublicKeyInfo())] : null);
 
     public InstalledUpdateService Updates => new(InstallRoot, DataDirectory, Client, Started.Add);
+
+    // Starts the program installed in AppDirectory (restarts recorded in Started) on its "关于" section,
+    // the page checking against the test's key, once the page has read its settings.
+    internal async Task<RunningProgram> StartProgramAsync()
+    {
+        var program = await RunningProgram.StartAsync(DataDirectory, "关于", App, Started.Add);
+        await program.OnUiAsync(() => ((AppSettingsPage)program.Find<Frame>("SettingsFrame").Content).ReadUpdateCheckAsync =
+            token => Checks().CheckAsync(token));
+        await program.WaitUntilAsync(() => program.Find<ItemsControl>("RollbackDataList").ItemsSource is not null);
+        return program;
+    }
+
+    // Waits for the prompt the page opened and returns its text.
+    internal static async Task<string> PromptTextAsync(RunningProgram program)
+    {
+        await program.WaitUntilAsync(() => OpenDialog(program.Window.Content.XamlRoot) is not null);
+        return await program.OnUiAsync(() => Text(OpenDialog(program.Window.Content.XamlRoot)!));
+    }
+
+    // Presses a button of the open prompt and waits until the page's check is over (the answer acted on).
+    internal static async Task PressAsync(RunningProgram program, string part)
+    {
+        await program.OnUiAsync(() => Press(OpenDialog(program.Window.Content.XamlRoot)!, part));
+        await program.WaitUntilAsync(() => OpenDialog(program.Window.Content.XamlRoot) is null && program.Find<Button>("UpdateCheckButton").IsEnabled);
+    }
 
     // Publishes <channel>/manifest.json (+ .sig) and the package it names.
     public void Publish(string channel, string version, string minUpdatableFrom = "1.0.0")
@@ -154,7 +180,7 @@ public sealed class UpdatesTestBed : IAsyncDisposable
     public static string Text(ContentDialog dialog) =>
         string.Join("\n", Descendants(dialog).OfType<TextBlock>().Select(block => block.Text));
 
-    static IEnumerable<DependencyObject> Descendants(DependencyObject parent)
+    public static IEnumerable<DependencyObject> Descendants(DependencyObject parent)
     {
         for (var i = 0; i < VisualTreeHelper.GetChildrenCount(parent); i++)
         {

@@ -125,26 +125,39 @@ public sealed class UpdatesTests
         Assert.Null(new InstallStateStore(bed.InstallRoot).Read().Pending);
     }
 
+    // The following go through the settings page of the program installed in the bed: the page checks with the test's key.
+    static async Task<string> CheckOnPageAsync(RunningProgram program)
+    {
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("UpdateCheckButton")));
+        return await UpdatesTestBed.PromptTextAsync(program);
+    }
+
+    static async Task ClickRollbackDataAsync(RunningProgram program, string path, string content)
+    {
+        var button = await program.OnUiAsync(() =>
+        {
+            var list = program.Find<ItemsControl>("RollbackDataList");
+            var index = list.Items.Cast<RollbackDataItem>().ToList().FindIndex(item => item.Path == path);
+            return UpdatesTestBed.Descendants(list.ContainerFromIndex(index)).OfType<Button>().Single(candidate => Equals(candidate.Content, content));
+        });
+        await program.ClickAsync(button);
+    }
+
     [Fact]
     public async Task SkippedVersionIsRememberedAndMarkedOnTheNextCheck()
     {
         await using var bed = await UpdatesTestBed.StartAsync();
         bed.Publish("stable", "1.1.0");
+        var program = await bed.StartProgramAsync();
 
-        await UpdatesTestBed.PromptAsync(await CheckAsync(bed.Checks()), bed.Updates, bed.Settings, dialog =>
-        {
-            UpdatesTestBed.Press(dialog, "SecondaryButton");
-            return Task.CompletedTask;
-        });
+        await CheckOnPageAsync(program);
+        await UpdatesTestBed.PressAsync(program, "SecondaryButton");
 
         Assert.Equal("1.1.0", (await bed.Settings.LoadAsync()).SkippedUpdateVersion);
-        await UpdatesTestBed.PromptAsync(await CheckAsync(bed.Checks()), bed.Updates, bed.Settings, dialog =>
-        {
-            Assert.Contains("此版本之前已跳过", UpdatesTestBed.Text(dialog));
-            UpdatesTestBed.Press(dialog, "SecondaryButton");
-            return Task.CompletedTask;
-        });
+        Assert.Contains("此版本之前已跳过", await CheckOnPageAsync(program));
+        await UpdatesTestBed.PressAsync(program, "SecondaryButton");
         Assert.Equal("1.1.0", (await bed.Settings.LoadAsync()).SkippedUpdateVersion);
+        await program.StopAsync();
     }
 
     [Fact]
@@ -152,16 +165,14 @@ public sealed class UpdatesTests
     {
         await using var bed = await UpdatesTestBed.StartAsync();
         bed.Publish("stable", "2.0.0", minUpdatableFrom: "1.5.0");
+        var program = await bed.StartProgramAsync();
 
-        var result = await CheckAsync(bed.Checks());
+        await CheckOnPageAsync(program);
+        Assert.Equal("打开官网", await program.OnUiAsync(() => UpdatesTestBed.OpenDialog(program.Window.Content.XamlRoot)!.PrimaryButtonText));
+        await UpdatesTestBed.PressAsync(program, "PrimaryButton");
 
-        Assert.Equal(InstalledUpdateStatus.ReinstallRequired, result.Status);
-        await UpdatesTestBed.PromptAsync(result, bed.Updates, bed.Settings, dialog =>
-        {
-            UpdatesTestBed.Press(dialog, "PrimaryButton");
-            return Task.CompletedTask;
-        });
         Assert.Equal(new Uri("https://official-site.example"), Launcher.LaunchedUris[^1]);
+        await program.StopAsync();
     }
 
     [Fact]
@@ -170,40 +181,41 @@ public sealed class UpdatesTests
         await using var bed = await UpdatesTestBed.StartAsync();
         bed.Publish("stable", "1.0.0");
         bed.Publish("preview", "1.1.0-beta.1");
+        var program = await bed.StartProgramAsync();
 
-        await bed.Settings.UpdateAsync(new DesktopSettingsPatch { UpdateChannel = "preview" });
-        var result = await CheckAsync(bed.Checks());
+        await program.SelectAsync("UpdateChannelCombo", 1);
 
-        Assert.Equal((InstalledUpdateStatus.UpdateAvailable, "1.1.0-beta.1"), (result.Status, result.LatestVersion));
+        Assert.Contains("1.1.0-beta.1", await UpdatesTestBed.PromptTextAsync(program));
+        await UpdatesTestBed.PressAsync(program, "CloseButton");
+        Assert.Equal("preview", (await bed.Settings.LoadAsync()).UpdateChannel);
+        Assert.EndsWith("最新版本 1.1.0-beta.1", await program.OnUiAsync(() => program.Find<TextBlock>("VersionInfoText").Text));
+        await program.StopAsync();
     }
 
     [Fact]
     public async Task RollbackDataIsListedOpenedDeletedAndRestoredAtTheNextLaunch()
     {
         await using var bed = await UpdatesTestBed.StartAsync();
-        var backups = Path.Combine(bed.DataDirectory, "Backups", "update");
-        UpdatesTestBed.WriteDatabase(Path.Combine(bed.DataDirectory, "CalvoDex.db"), 10, "current");
-        UpdatesTestBed.WriteDatabase(Path.Combine(backups, "CalvoDex-rollback-from-1.1.0-20261201-120000", "CalvoDex.db"), 9, "kept");
-        UpdatesTestBed.WriteDatabase(Path.Combine(backups, "CalvoDex-before-restore-20261202-120000", "CalvoDex.db"), 10, "old");
-        var store = new RollbackDataStore(bed.DataDirectory);
+        var kept = Path.Combine(bed.DataDirectory, "Backups", "update", "CalvoDex-rollback-from-1.1.0-20261201-120000");
+        var old = Path.Combine(bed.DataDirectory, "Backups", "update", "CalvoDex-before-restore-20261202-120000");
+        UpdatesTestBed.WriteDatabase(Path.Combine(kept, "CalvoDex.db"), 9, "kept");
+        UpdatesTestBed.WriteDatabase(Path.Combine(old, "CalvoDex.db"), 10, "old");
+        var program = await bed.StartProgramAsync();
+        Assert.Equal(2, await program.OnUiAsync(() => program.Find<ItemsControl>("RollbackDataList").Items.Count));
 
-        var listed = await store.ListAsync();
-        Assert.Equal(2, listed.Count);
-        var kept = listed.Single(item => item.Path.Contains("rollback-from")).Path;
-        var old = listed.Single(item => item.Path.Contains("before-restore")).Path;
+        await ClickRollbackDataAsync(program, kept, "打开文件夹");
+        await program.WaitUntilAsync(() => Launcher.LaunchedUris.LastOrDefault() == new Uri(kept));
 
-        await DesktopNativeWindow.OpenFolderAsync(await store.ValidateDirectoryAsync(kept));
-        Assert.Equal(new Uri(kept), Launcher.LaunchedUris[^1]);
+        await ClickRollbackDataAsync(program, old, "删除");
+        await program.AnswerDialogAsync("删除回滚前数据", "PrimaryButton");
+        await program.WaitUntilAsync(() => program.Find<ItemsControl>("RollbackDataList").Items.Count == 1);
+        Assert.False(Directory.Exists(old));
 
-        await store.DeleteAsync(await store.ValidateDirectoryAsync(old));
-        Assert.Single(await store.ListAsync());
-        await Assert.ThrowsAsync<IOException>(() => store.ValidateDirectoryAsync(bed.DataDirectory));
+        await ClickRollbackDataAsync(program, kept, "恢复");
+        await program.AnswerDialogAsync("恢复数据并重启", "PrimaryButton");
+        await program.ExitedAsync();
 
-        var app = bed.App;
-        await app.RequestRestoreAsync(store.DataDirectory, await app.ValidateRestoreAsync(store.DataDirectory, kept));
-        Assert.NotNull(new InstallStateStore(bed.InstallRoot).Read().PendingRestore);
-        await bed.Updates.RestartAsync(() => { });
-
+        Assert.Equal([InstallLayout.ExecutablePath(bed.InstallRoot, "1.0.0")], bed.Started);
         Assert.Equal("kept", UpdatesTestBed.ReadNote(Path.Combine(bed.DataDirectory, "CalvoDex.db")));
         Assert.True(new InstallStateStore(bed.InstallRoot).Read().LastRestore!.Success);
     }
