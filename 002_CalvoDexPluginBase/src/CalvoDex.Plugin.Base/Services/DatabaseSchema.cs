@@ -70,9 +70,10 @@ public static class DatabaseSchema
             DetectedAt TEXT NOT NULL, KeptAt TEXT);
         """;
 
-    public static async Task<int> GetSchemaVersionAsync(SqliteConnection connection)
+    public static async Task<int> GetSchemaVersionAsync(SqliteConnection connection, SqliteTransaction? transaction = null)
     {
         using var command = connection.CreateCommand();
+        command.Transaction = transaction;
         command.CommandText = "PRAGMA user_version";
         return Convert.ToInt32(await command.ExecuteScalarAsync().ConfigureAwait(false));
     }
@@ -84,10 +85,7 @@ public static class DatabaseSchema
     public static async Task RunMigrationsAsync(SqliteConnection connection)
     {
         using var transaction = connection.BeginTransaction();
-        using var command = connection.CreateCommand();
-        command.Transaction = transaction;
-        command.CommandText = "PRAGMA user_version";
-        var version = Convert.ToInt32(await command.ExecuteScalarAsync().ConfigureAwait(false));
+        var version = await GetSchemaVersionAsync(connection, transaction).ConfigureAwait(false);
         string? steps = version switch
         {
             0 => Version8Tables + Version9Changes + Version10Changes,
@@ -99,6 +97,8 @@ public static class DatabaseSchema
         };
         if (steps is null)
             return;
+        using var command = connection.CreateCommand();
+        command.Transaction = transaction;
         command.CommandText = steps + $"PRAGMA user_version = {CurrentVersion};";
         await command.ExecuteNonQueryAsync().ConfigureAwait(false);
         transaction.Commit();
