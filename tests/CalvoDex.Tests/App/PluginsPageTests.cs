@@ -3,7 +3,6 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
-using Microsoft.UI.Xaml.Media;
 using Windows.Storage.Pickers;
 
 namespace CalvoDex.Tests.App;
@@ -22,28 +21,14 @@ public sealed class PluginsPageTests
 
     private static async Task ClickPluginButtonAsync(RunningProgram program, string content)
     {
-        var button = await program.OnUiAsync(() => Descendants(
+        var button = await program.OnUiAsync(() => Ui.Descendants(
                 program.Find<ItemsControl>("InstalledPluginList").ContainerFromIndex(0))
             .OfType<Button>().Single(candidate => Equals(candidate.Content, content)));
         await program.ClickAsync(button);
     }
 
-    private static IEnumerable<DependencyObject> Descendants(DependencyObject parent) =>
-        Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(parent))
-            .Select(index => VisualTreeHelper.GetChild(parent, index))
-            .SelectMany(child => Descendants(child).Prepend(child));
-
-    private static async Task<string> DialogMessageAsync(RunningProgram program, string title)
-    {
-        ContentDialog? dialog = null;
-        await program.WaitUntilAsync(() =>
-        {
-            dialog = VisualTreeHelper.GetOpenPopupsForXamlRoot(((UIElement)program.Window.Content).XamlRoot)
-                .Select(popup => popup.Child).OfType<ContentDialog>().SingleOrDefault(open => Equals(open.Title, title));
-            return dialog is not null;
-        });
-        return (string)dialog!.Content;
-    }
+    private static async Task<string> DialogMessageAsync(RunningProgram program, string title) =>
+        (string)(await program.DialogAsync(title)).Content;
 
     [Fact]
     public async Task A_file_that_is_no_plugin_package_is_refused_and_the_built_in_plugins_are_listed()

@@ -95,6 +95,13 @@ internal sealed class RunningProgram
     /// <summary>Waits for the open dialog titled <paramref name="title"/> and clicks its button <paramref name="button"/>.</summary>
     public async Task AnswerDialogAsync(string title, string button)
     {
+        var dialog = await DialogAsync(title);
+        await OnUiAsync(() => Ui.Press(dialog, button));
+    }
+
+    /// <summary>Waits for the open dialog titled <paramref name="title"/>.</summary>
+    public async Task<ContentDialog> DialogAsync(string title)
+    {
         ContentDialog? dialog = null;
         await WaitUntilAsync(() =>
         {
@@ -102,10 +109,7 @@ internal sealed class RunningProgram
                 .Select(popup => popup.Child).OfType<ContentDialog>().SingleOrDefault(open => Equals(open.Title, title));
             return dialog is not null;
         });
-        var choice = await OnUiAsync(() => Enumerable.Range(0, Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(dialog!))
-            .Select(index => Microsoft.UI.Xaml.Media.VisualTreeHelper.GetChild(dialog!, index))
-            .OfType<Button>().Single(candidate => candidate.Name == button));
-        await ClickAsync(choice);
+        return dialog!;
     }
 
     /// <summary>Opens a section of the settings screen by the label of its button.</summary>

@@ -1,4 +1,8 @@
 using Microsoft.UI.Dispatching;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
 
 namespace CalvoDex.Tests.App;
 
@@ -49,4 +53,13 @@ internal static class Ui
             await Task.Delay(10);
         }
     }
+
+    /// <summary>Clicks the button named <paramref name="part"/> inside <paramref name="parent"/> as a user does.</summary>
+    public static void Press(DependencyObject parent, string part) =>
+        new ButtonAutomationPeer(Descendants(parent).OfType<Button>().Single(button => button.Name == part)).Invoke();
+
+    public static IEnumerable<DependencyObject> Descendants(DependencyObject parent) =>
+        Enumerable.Range(0, VisualTreeHelper.GetChildrenCount(parent))
+            .Select(index => VisualTreeHelper.GetChild(parent, index))
+            .SelectMany(child => Descendants(child).Prepend(child));
 }

@@ -9,7 +9,6 @@ using CalvoDex.UpdateServer;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Data.Sqlite;
 using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 
@@ -46,7 +45,7 @@ public sealed class UpdatesTestBed : IAsyncDisposable
         {
             ServerCertificateCustomValidationCallback = (_, certificate, _, _) => certificate?.Thumbprint == _certificate.Thumbprint,
         });
-        Settings = NewSettingsStore(DataDirectory);
+        Settings = new DesktopSettingsStore(DataDirectory);
     }
 
     public static async Task<UpdatesTestBed> StartAsync()
@@ -88,7 +87,7 @@ public sealed class UpdatesTestBed : IAsyncDisposable
     // Presses a button of the open prompt and waits until the page's check is over (the answer acted on).
     internal static async Task PressAsync(RunningProgram program, string part)
     {
-        await program.OnUiAsync(() => Press(OpenDialog(program.Window.Content.XamlRoot)!, part));
+        await program.OnUiAsync(() => Ui.Press(OpenDialog(program.Window.Content.XamlRoot)!, part));
         await program.WaitUntilAsync(() => OpenDialog(program.Window.Content.XamlRoot) is null && program.Find<Button>("UpdateCheckButton").IsEnabled);
     }
 
@@ -156,8 +155,6 @@ public sealed class UpdatesTestBed : IAsyncDisposable
         Directory.Delete(_temp, recursive: true);
     }
 
-    static DesktopSettingsStore NewSettingsStore(string dataDirectory) => new(dataDirectory);
-
     // Shows the installed-update prompt in a window of its own, lets act answer it, and waits until it closes.
     public static Task PromptAsync(InstalledUpdateResult result, InstalledUpdateService service, DesktopSettingsStore settings, Func<ContentDialog, Task> act) =>
         Ui.RunAsync(async () =>
@@ -174,22 +171,6 @@ public sealed class UpdatesTestBed : IAsyncDisposable
     public static ContentDialog? OpenDialog(XamlRoot root) =>
         VisualTreeHelper.GetOpenPopupsForXamlRoot(root).Select(popup => popup.Child).OfType<ContentDialog>().SingleOrDefault();
 
-    public static void Press(ContentDialog dialog, string part) =>
-        new ButtonAutomationPeer(Descendants(dialog).OfType<Button>().Single(button => button.Name == part)).Invoke();
-
     public static string Text(ContentDialog dialog) =>
-        string.Join("\n", Descendants(dialog).OfType<TextBlock>().Select(block => block.Text));
-
-    public static IEnumerable<DependencyObject> Descendants(DependencyObject parent)
-    {
-        for (var i = 0; i < VisualTreeHelper.GetChildrenCount(parent); i++)
-        {
-            var child = VisualTreeHelper.GetChild(parent, i);
-            yield return child;
-            foreach (var descendant in Descendants(child))
-            {
-                yield return descendant;
-            }
-        }
-    }
+        string.Join("\n", Ui.Descendants(dialog).OfType<TextBlock>().Select(block => block.Text));
 }

@@ -43,7 +43,7 @@ public sealed class UpdatesTests
         await UpdatesTestBed.PromptAsync(result, bed.Updates, bed.Settings, dialog =>
         {
             Assert.StartsWith("已是最新版本", UpdatesTestBed.Text(dialog));
-            UpdatesTestBed.Press(dialog, "CloseButton");
+            Ui.Press(dialog, "CloseButton");
             return Task.CompletedTask;
         });
     }
@@ -67,14 +67,14 @@ public sealed class UpdatesTests
             var shown = UpdatePromptDialog.ShowAsync(available, bed.Updates, bed.Settings, UpdatePromptTrigger.Manual, root);
             await Ui.WaitUntilAsync(() => UpdatesTestBed.OpenDialog(root) is not null);
             var dialog = UpdatesTestBed.OpenDialog(root)!;
-            UpdatesTestBed.Press(dialog, "PrimaryButton");
+            Ui.Press(dialog, "PrimaryButton");
             await Ui.WaitUntilAsync(() => dialog.PrimaryButtonText == "立即重启");
 
             Assert.Equal("1.1.0", File.ReadAllText(InstallLayout.ExecutablePath(bed.InstallRoot, "1.1.0")));
             Assert.Equal("1.1.0", new InstallStateStore(bed.InstallRoot).Read().Pending);
             Assert.Equal(InstalledUpdateStatus.PendingReady, (await CheckAsync(bed.Checks())).Status);
 
-            UpdatesTestBed.Press(dialog, "PrimaryButton");
+            Ui.Press(dialog, "PrimaryButton");
             await Ui.WaitUntilAsync(() => !window.Visible);
             // Here the program ends; the test closes the prompt so that the next one can open.
             dialog.Hide();
@@ -101,7 +101,7 @@ public sealed class UpdatesTests
             window.Activate();
             var shown = UpdatePromptDialog.ShowAsync(result, bed.Settings, UpdatePromptTrigger.Manual, window.Content.XamlRoot);
             await Ui.WaitUntilAsync(() => UpdatesTestBed.OpenDialog(window.Content.XamlRoot) is not null);
-            UpdatesTestBed.Press(UpdatesTestBed.OpenDialog(window.Content.XamlRoot)!, "PrimaryButton");
+            Ui.Press(UpdatesTestBed.OpenDialog(window.Content.XamlRoot)!, "PrimaryButton");
             await shown;
             window.Close();
         });
@@ -138,7 +138,7 @@ public sealed class UpdatesTests
         {
             var list = program.Find<ItemsControl>("RollbackDataList");
             var index = list.Items.Cast<RollbackDataItem>().ToList().FindIndex(item => item.Path == path);
-            return UpdatesTestBed.Descendants(list.ContainerFromIndex(index)).OfType<Button>().Single(candidate => Equals(candidate.Content, content));
+            return Ui.Descendants(list.ContainerFromIndex(index)).OfType<Button>().Single(candidate => Equals(candidate.Content, content));
         });
         await program.ClickAsync(button);
     }
