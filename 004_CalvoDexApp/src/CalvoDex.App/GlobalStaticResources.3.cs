@@ -15,6 +15,7 @@ namespace CalvoDex.App
 		{
 #pragma warning disable 0618
 #pragma warning disable 0169
+#if THEME_TEMPLATE_173 // Get_174 (DesktopSegmentItemStyle) builds template 173, which is not compiled (README "Left out of the build")
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_174(object __ResourceOwner_1)
@@ -278,6 +279,7 @@ namespace CalvoDex.App
 				return __PreserveProperties<global::Microsoft.UI.Xaml.Style>(__this);
 			}
 
+#endif
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_175(object __ResourceOwner_1)

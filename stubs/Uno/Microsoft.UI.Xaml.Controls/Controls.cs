@@ -200,10 +200,18 @@ namespace Microsoft.UI.Xaml.Controls
 
     public enum ScrollBarVisibility { Disabled, Auto, Hidden, Visible }
 
+    public enum ScrollMode { Disabled, Enabled, Auto }
+
+    // The scroll settings are attached properties: a style may set them on the control whose template holds the viewer.
     public partial class ScrollViewer : ContentControl
     {
-        public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; } = ScrollBarVisibility.Disabled;
-        public ScrollBarVisibility VerticalScrollBarVisibility { get; set; } = ScrollBarVisibility.Visible;
+        public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = DependencyProperty.Of<ScrollViewer, ScrollBarVisibility>(nameof(HorizontalScrollBarVisibility), ScrollBarVisibility.Disabled);
+        public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = DependencyProperty.Of<ScrollViewer, ScrollBarVisibility>(nameof(VerticalScrollBarVisibility), ScrollBarVisibility.Visible);
+        public static readonly DependencyProperty HorizontalScrollModeProperty = DependencyProperty.Of<ScrollViewer, ScrollMode>("HorizontalScrollMode", ScrollMode.Enabled);
+        public static readonly DependencyProperty VerticalScrollModeProperty = DependencyProperty.Of<ScrollViewer, ScrollMode>("VerticalScrollMode", ScrollMode.Enabled);
+
+        public ScrollBarVisibility HorizontalScrollBarVisibility { get => Get<ScrollBarVisibility>(HorizontalScrollBarVisibilityProperty); set => SetValue(HorizontalScrollBarVisibilityProperty, value); }
+        public ScrollBarVisibility VerticalScrollBarVisibility { get => Get<ScrollBarVisibility>(VerticalScrollBarVisibilityProperty); set => SetValue(VerticalScrollBarVisibilityProperty, value); }
 
         public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor) => true;
         public bool ChangeView(double? horizontalOffset, double? verticalOffset, float? zoomFactor, bool disableAnimation) => true;

@@ -73,6 +73,8 @@ namespace Microsoft.UI.Xaml.Controls
     {
         public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Of<ItemsControl, object>(nameof(ItemsSource));
         public static readonly DependencyProperty ItemTemplateProperty = DependencyProperty.Of<ItemsControl, DataTemplate>(nameof(ItemTemplate));
+        public static readonly DependencyProperty ItemContainerStyleProperty = DependencyProperty.Of<ItemsControl, Style>(nameof(ItemContainerStyle));
+        public static readonly DependencyProperty ItemsPanelProperty = DependencyProperty.Of<ItemsControl, ItemsPanelTemplate>(nameof(ItemsPanel));
 
         private readonly List<UIElement> _containers = new();
         private INotifyCollectionChanged _observed;
@@ -82,8 +84,8 @@ namespace Microsoft.UI.Xaml.Controls
         public ItemCollection Items { get; }
         public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
         public DataTemplate ItemTemplate { get => Get<DataTemplate>(ItemTemplateProperty); set => SetValue(ItemTemplateProperty, value); }
-        public Style ItemContainerStyle { get; set; }
-        public ItemsPanelTemplate ItemsPanel { get; set; }
+        public Style ItemContainerStyle { get => Get<Style>(ItemContainerStyleProperty); set => SetValue(ItemContainerStyleProperty, value); }
+        public ItemsPanelTemplate ItemsPanel { get => Get<ItemsPanelTemplate>(ItemsPanelProperty); set => SetValue(ItemsPanelProperty, value); }
 
         public DependencyObject ContainerFromIndex(int index) => index >= 0 && index < _containers.Count ? _containers[index] : null;
 

@@ -30,14 +30,10 @@ namespace Microsoft.UI.Xaml.Controls
     public partial class ScrollViewer
     {
         public static void SetHorizontalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value)
-        {
-            if (element is ScrollViewer viewer) viewer.HorizontalScrollBarVisibility = value;
-        }
+            => element.SetValue(HorizontalScrollBarVisibilityProperty, value);
 
         public static void SetVerticalScrollBarVisibility(DependencyObject element, ScrollBarVisibility value)
-        {
-            if (element is ScrollViewer viewer) viewer.VerticalScrollBarVisibility = value;
-        }
+            => element.SetValue(VerticalScrollBarVisibilityProperty, value);
     }
 }
 
@@ -120,5 +116,25 @@ namespace Microsoft.UI.Xaml
         public void RemoveAt(int index) => _items.RemoveAt(index);
         public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+// Template 174 (the segment list's template, Themes/DesktopThemeResources.xaml): what its build names.
+namespace Microsoft.UI.Xaml
+{
+    // Named only by the template file's using aliases.
+    public interface IDependencyObjectStoreProvider { }
+}
+
+namespace Uno.Extensions
+{
+}
+
+namespace Uno.UI.Helpers
+{
+    public static partial class MarkupHelper
+    {
+        public static Microsoft.UI.Xaml.Controls.ItemsPanelTemplate CreateItemsPanelTemplate(object owner, Uno.UI.FrameworkTemplateBuilder builder)
+            => new(() => builder(owner, new Uno.UI.TemplateMaterializationSettings()));
     }
 }

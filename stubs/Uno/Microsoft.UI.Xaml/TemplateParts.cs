@@ -74,6 +74,9 @@ namespace Microsoft.UI.Xaml.Data
     {
         public ElementNameSubject(bool isOptional, string name) { }
 
+        // The form template 174's build calls (isWeak:); the third parameter only tells it apart.
+        public ElementNameSubject(bool isWeak, string name, bool otherRun = true) : this(isWeak, name) { }
+
         public object ElementInstance { get; set; }
     }
 

@@ -34,6 +34,10 @@ namespace Microsoft.UI.Xaml
 
         internal AutomationPeer GetOrCreateAutomationPeer() => _peer ??= OnCreateAutomationPeer();
 
+        public void Measure(global::Windows.Foundation.Size availableSize) => DesiredSize = MeasureCore(availableSize);
+
+        internal virtual global::Windows.Foundation.Size MeasureCore(global::Windows.Foundation.Size availableSize) => default;
+
         // The elements this element holds (panel children, border child, content...).
         internal virtual IEnumerable<UIElement> GetChildren() => Array.Empty<UIElement>();
 
@@ -166,7 +170,7 @@ namespace Microsoft.UI.Xaml
         internal override object GetInheritedOrDefault(DependencyProperty dp)
             => dp == DataContextProperty && VisualParent is FrameworkElement parent ? parent.DataContext : base.GetInheritedOrDefault(dp);
 
-        public void Measure(global::Windows.Foundation.Size availableSize) => DesiredSize = MeasureOverride(availableSize);
+        internal override global::Windows.Foundation.Size MeasureCore(global::Windows.Foundation.Size availableSize) => MeasureOverride(availableSize);
 
         protected virtual global::Windows.Foundation.Size MeasureOverride(global::Windows.Foundation.Size availableSize)
             => new(ActualWidth, ActualHeight);

@@ -1,5 +1,7 @@
+using CalvoDex.App.Services;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 
 namespace CalvoDex.Tests.App;
@@ -49,6 +51,33 @@ public sealed class ResourcesTests
         Assert.Same(gridItem, implicitGridItem.BasedOn);
         Assert.All(readByCode, Assert.NotNull);
         Assert.All(templates, template => Assert.IsType<ControlTemplate>(template));
+        await program.StopAsync();
+    }
+
+    // The styles the three settings pages name and the values DesktopElementAppearance reads for them (the entries
+    // written from the V2 XAML) resolve at start: the pages' elements carry the styles and the roles' values.
+    [Fact]
+    public async Task The_settings_pages_elements_get_the_styles_they_name()
+    {
+        var data = Directory.CreateTempSubdirectory("calvodex-styles-").FullName;
+        await new PluginManagementService(Path.Combine(data, "Plugins"), new PluginContributionRegistry())
+            .InstallAsync(PluginPackages.Write(data, "styled.plugin", "1.0.0", """[{"id":"main","title":"样式设置"}]"""));
+        var program = await RunningProgram.StartAsync(data, "插件管理");
+        var resources = Application.Current.Resources;
+
+        var (status, tab) = await program.OnUiAsync(() => (program.Find<TextBlock>("PluginHostStatusText"),
+            (ToggleButton)program.Find<ItemsControl>("SectionItems").ContainerFromIndex(0)));
+        Assert.Same(resources["DesktopDataTextStyle"], status.Style);
+        Assert.Equal((double)resources["DesktopDataTextSize"], status.FontSize);
+        Assert.Same(resources["DesktopUnderlinedSectionTabStyle"], tab.Style);
+        Assert.Same(resources["DesktopWindowsSectionTabTemplate"], tab.Template);
+
+        await program.ShowSectionAsync("样式设置");
+        var (title, open) = await program.OnUiAsync(() => (program.Find<TextBlock>("TitleText"), program.Find<Button>("OpenButton")));
+        Assert.Same(resources["CalvoDexSectionTitleStyle"], title.Style);
+        Assert.Same(resources["AccentButtonStyle"], open.Style);
+        Assert.Equal(new CornerRadius(4), open.CornerRadius);
+        Assert.True((bool)resources["DesktopMotionEnabled"]);
         await program.StopAsync();
     }
 }

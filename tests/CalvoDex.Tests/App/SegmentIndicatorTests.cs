@@ -1,5 +1,5 @@
 using CalvoDex.App.Controls;
-using Microsoft.UI;
+using CalvoDex.App.Services;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
@@ -9,39 +9,40 @@ namespace CalvoDex.Tests.App;
 [Collection(UiCollection.Name)]
 public sealed class SegmentIndicatorTests
 {
+    // In the running program with the Paper style (segmented choices), the pill takes the program's segment values.
     [Fact]
-    public Task Pill_follows_the_list_selection() => Ui.RunAsync(async () =>
+    public async Task Pill_follows_the_list_selection()
     {
-        var app = new Application();
-        app.Resources["DesktopSegmentSelectedBrush"] = new SolidColorBrush(Colors.White);
-        app.Resources["DesktopSegmentSelectedEdgeBrush"] = new SolidColorBrush(Colors.Gray);
-        app.Resources["DesktopSegmentItemRadius"] = new CornerRadius(4);
-        app.Resources["DesktopUseSegmentedChoices"] = true;
-        app.Resources["DesktopMotionEnabled"] = true;
+        var program = await RunningProgram.StartAsync(Directory.CreateTempSubdirectory("calvodex-segments-").FullName);
+        await program.SelectAsync("VisualStyleChoice", (int)DesktopVisualStyle.Paper);
         var list = new ListBox();
-        foreach (var label in new[] { "封面", "详细", "紧凑" })
-            list.Items.Add(new ListBoxItem { Content = label, Margin = new Thickness(2) });
-        list.SelectedIndex = 0;
-        var indicator = new DesktopSegmentIndicator { Owner = list, Width = 300, Height = 32 };
-        var root = new Grid();
-        root.Children.Add(indicator);
-        root.Children.Add(list);
-        var window = new Window { Content = root };
-        window.Activate();
+        var indicator = await program.OnUiAsync(() =>
+        {
+            foreach (var label in new[] { "封面", "详细", "紧凑" })
+                list.Items.Add(new ListBoxItem { Content = label, Margin = new Thickness(2) });
+            list.SelectedIndex = 0;
+            var indicator = new DesktopSegmentIndicator { Owner = list, Width = 300, Height = 32 };
+            var root = new Grid();
+            root.Children.Add(indicator);
+            root.Children.Add(list);
+            new Window { Content = root }.Activate();
+            return indicator;
+        });
 
         var pill = Assert.IsType<Border>(indicator.Children[0]);
         var offset = Assert.IsType<TranslateTransform>(pill.RenderTransform);
         Assert.Equal(Visibility.Visible, pill.Visibility);
         Assert.Equal(96, pill.Width);
         Assert.Equal(2, offset.X);
+        Assert.Same(Application.Current.Resources["DesktopSegmentSelectedBrush"], pill.Background);
+        Assert.Equal((CornerRadius)Application.Current.Resources["DesktopSegmentItemRadius"], pill.CornerRadius);
 
-        list.SelectedIndex = 2;
-        await Task.Yield();
-        Assert.Equal(2, indicator.DisplayedSlot);
+        await program.OnUiAsync(() => list.SelectedIndex = 2);
+        await program.WaitUntilAsync(() => indicator.DisplayedSlot == 2);
         Assert.Equal(202, offset.X);
 
-        list.SelectedIndex = -1;
+        await program.OnUiAsync(() => list.SelectedIndex = -1);
         Assert.Equal(Visibility.Collapsed, pill.Visibility);
-        window.Close();
-    });
+        await program.StopAsync();
+    }
 }

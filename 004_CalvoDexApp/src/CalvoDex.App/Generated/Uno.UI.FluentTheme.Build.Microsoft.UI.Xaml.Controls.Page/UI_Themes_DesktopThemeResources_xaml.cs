@@ -30,6 +30,7 @@ namespace CalvoDex.App.__Resources
 {
 	internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 	{
+#if THEME_TEMPLATE_173 // template 173's helper part: template 173 is not compiled (README "Left out of the build")
 		public partial class __ResDicΞ173_StyΞ20_Set_ValΞ0_ConTem
 		{
 			internal sealed partial class ald
@@ -97,6 +98,7 @@ namespace CalvoDex.App.__Resources
 				}
 			}
 		}
+#endif
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification="Generated code")]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
