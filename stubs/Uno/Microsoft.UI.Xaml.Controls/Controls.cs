@@ -1,5 +1,7 @@
 // Stand-in for WinUI controls (Uno Platform is not available here): properties keep their values, content
-// joins the live tree, and user actions come through automation peers (Invoke -> Click, Toggle -> IsOn).
+// joins the live tree, and user actions come through automation peers (Invoke -> Click, Toggle -> IsOn). A control
+// in the live tree builds its template; the template's root is its child, and a ContentControl's content then joins
+// the tree where the template's ContentPresenter binds it.
 using System;
 using System.Collections.Generic;
 using Microsoft.UI.Xaml.Automation.Peers;
@@ -65,12 +67,60 @@ namespace Microsoft.UI.Xaml.Controls
 
         public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
+        private ControlTemplate _builtTemplate;
+
+        // The root of the built template: the control's child in the tree.
+        internal UIElement TemplateRoot { get; private set; }
+
         public bool Focus(FocusState value) => IsEnabled;
+
+        internal override IEnumerable<UIElement> GetChildren()
+        {
+            if (TemplateRoot is not null) yield return TemplateRoot;
+        }
+
+        // The template is built, with this control as the templated parent of its elements, when the control is in the
+        // live tree and its template (local or from its style) is not the one built.
+        internal override void ApplyTemplateIfChanged()
+        {
+            if (!IsInLiveTree || Template == _builtTemplate) return;
+            _builtTemplate = Template;
+            if (TemplateRoot is { } old)
+            {
+                TemplateRoot = null;
+                DetachChild(old);
+                foreach (var element in Elements(old)) if (element.TemplatedParent == this) element.SetTemplatedParent(null);
+            }
+            if (Template?.Build() is { } root)
+            {
+                // Listed first: the bindings bring the control's content into the template's presenter.
+                var elements = Elements(root);
+                TemplateRoot = root;
+                foreach (var element in elements) element.SetTemplatedParent(this);
+                AttachChild(root);
+            }
+            OnTemplateRootChanged();
+        }
+
+        private static List<FrameworkElement> Elements(UIElement root)
+        {
+            var elements = new List<FrameworkElement>();
+            var pending = new Stack<UIElement>(new[] { root });
+            while (pending.TryPop(out var element))
+            {
+                if (element is FrameworkElement framework) elements.Add(framework);
+                foreach (var child in element.GetChildren()) pending.Push(child);
+            }
+            return elements;
+        }
+
+        internal virtual void OnTemplateRootChanged() { }
 
         internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
         {
             base.OnPropertyChanged(args);
             if (args.Property == IsEnabledProperty) IsEnabledChanged?.Invoke(this, args);
+            if (args.Property == TemplateProperty) ApplyTemplateIfChanged();
         }
     }
 
@@ -80,9 +130,16 @@ namespace Microsoft.UI.Xaml.Controls
 
         public object Content { get => GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
 
+        // Templated, the content is shown by the template's ContentPresenter (bound to Content).
         internal override IEnumerable<UIElement> GetChildren()
         {
-            if (Content is UIElement content) yield return content;
+            if (TemplateRoot is not null) yield return TemplateRoot;
+            else if (Content is UIElement content) yield return content;
+        }
+
+        internal override void OnTemplateRootChanged()
+        {
+            if (TemplateRoot is null && Content is UIElement content && content.VisualParent != this) AttachChild(content);
         }
 
         internal override void OnPropertyChanged(DependencyPropertyChangedEventArgs args)
@@ -90,7 +147,7 @@ namespace Microsoft.UI.Xaml.Controls
             base.OnPropertyChanged(args);
             if (args.Property != ContentProperty) return;
             DetachChild(args.OldValue);
-            AttachChild(args.NewValue);
+            if (TemplateRoot is null) AttachChild(args.NewValue);
         }
     }
 

@@ -95,7 +95,7 @@ namespace Microsoft.UI.Xaml.Controls
             return ContainerFromIndex(index);
         }
 
-        internal override IEnumerable<UIElement> GetChildren() => _containers;
+        internal override IEnumerable<UIElement> GetChildren() => TemplateRoot is null ? _containers : _containers.Prepend(TemplateRoot);
 
         internal virtual void ItemsChanged()
         {

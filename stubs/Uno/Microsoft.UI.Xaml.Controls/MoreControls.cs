@@ -50,7 +50,9 @@ namespace Microsoft.UI.Xaml.Controls
 
     public class ProgressRing : Control
     {
-        public bool IsActive { get; set; } = true;
+        public static readonly DependencyProperty IsActiveProperty = DependencyProperty.Of<ProgressRing, bool>(nameof(IsActive), true);
+
+        public bool IsActive { get => Get<bool>(IsActiveProperty); set => SetValue(IsActiveProperty, value); }
     }
 
     public class Frame : ContentControl { }

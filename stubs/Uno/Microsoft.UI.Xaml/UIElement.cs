@@ -1,6 +1,7 @@
 // Stand-in for WinUI's UIElement and FrameworkElement (Uno Platform is not available here). No layout or
 // rendering: an element's actual size is its Width/Height. An element is loaded while it is in the tree of
-// an activated window (Loaded when it enters, Unloaded when it leaves).
+// an activated window (Loaded when it enters, Unloaded when it leaves). As it enters, an element with no local
+// Style takes the implicit style of its type from the application's resources, and a control builds its template.
 using System;
 using System.Collections.Generic;
 using Microsoft.UI.Xaml.Automation.Peers;
@@ -127,6 +128,11 @@ namespace Microsoft.UI.Xaml
         public double ActualHeight => double.IsNaN(Height) ? 0 : Height;
 
         private Dictionary<DependencyProperty, Microsoft.UI.Xaml.Data.BindingBase> _bindings;
+        private Style _implicitStyle;
+        private List<(DependencyProperty Property, long Token)> _templatedParentCallbacks;
+
+        // The control whose template built this element (template bindings read it).
+        internal FrameworkElement TemplatedParent { get; private set; }
 
         public event Windows.Foundation.TypedEventHandler<FrameworkElement, object> Loading;
         public event RoutedEventHandler Loaded;
@@ -155,16 +161,65 @@ namespace Microsoft.UI.Xaml
             UpdateBinding(dp, binding);
         }
 
+        // A binding with RelativeSource TemplatedParent reads the templated parent (a dependency property by its name).
         private void UpdateBinding(DependencyProperty dp, Microsoft.UI.Xaml.Data.BindingBase binding)
         {
             if (binding is not Microsoft.UI.Xaml.Data.Binding { } single) return;
-            var value = single.Source ?? DataContext;
-            if (value is null && single.Source is null) return;
+            var templated = single.RelativeSource?.Mode == Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent;
+            var value = templated ? TemplatedParent : single.Source ?? DataContext;
+            if (value is null && (templated || single.Source is null)) return;
             foreach (var name in (single.Path?.Path ?? string.Empty).Split('.', StringSplitOptions.RemoveEmptyEntries))
             {
-                value = value?.GetType().GetProperty(name)?.GetValue(value);
+                value = value is DependencyObject owner && DependencyProperty.Find(owner.GetType(), name) is { } property
+                    ? owner.GetValue(property)
+                    : value?.GetType().GetProperty(name)?.GetValue(value);
             }
             SetValue(dp, value ?? dp.GetDefaultValue());
+        }
+
+        // Stand-in hook: the control whose template built this element; its template bindings follow the control's properties.
+        internal void SetTemplatedParent(FrameworkElement parent)
+        {
+            foreach (var (property, token) in _templatedParentCallbacks ?? new())
+                TemplatedParent.UnregisterPropertyChangedCallback(property, token);
+            _templatedParentCallbacks = null;
+            TemplatedParent = parent;
+            if (parent is null || _bindings is null) return;
+            foreach (var (dp, binding) in new List<KeyValuePair<DependencyProperty, Microsoft.UI.Xaml.Data.BindingBase>>(_bindings))
+            {
+                if (binding is not Microsoft.UI.Xaml.Data.Binding { RelativeSource.Mode: Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } single) continue;
+                var name = (single.Path?.Path ?? string.Empty).Split('.')[0];
+                if (DependencyProperty.Find(parent.GetType(), name) is { } source)
+                    (_templatedParentCallbacks ??= new()).Add((source, parent.RegisterPropertyChangedCallback(source, (_, _) => UpdateBinding(dp, binding))));
+                UpdateBinding(dp, binding);
+            }
+        }
+
+        // Stand-in hook: a control builds its template here (as it enters the live tree, before Loaded).
+        internal virtual void ApplyTemplateIfChanged() { }
+
+        private void ApplyImplicitStyle()
+        {
+            if (ReadLocalValue(StyleProperty) != DependencyProperty.UnsetValue) return;
+            var style = Application.Current?.Resources.TryGetValue(GetType(), out var found) == true ? found as Style : null;
+            if (style == _implicitStyle) return;
+            _implicitStyle = style;
+            SetStyleValues(ValuesOf(style));
+        }
+
+        private static Dictionary<DependencyProperty, object> ValuesOf(Style style)
+        {
+            var values = new Dictionary<DependencyProperty, object>();
+            var chain = new List<Style>();
+            for (; style is not null; style = style.BasedOn) chain.Insert(0, style);
+            foreach (var part in chain)
+            {
+                foreach (var setter in part.Setters.OfType<Setter>())
+                {
+                    if (setter.Property is not null) values[setter.Property] = setter.Value;
+                }
+            }
+            return values;
         }
 
         internal override object GetInheritedOrDefault(DependencyProperty dp)
@@ -177,6 +232,8 @@ namespace Microsoft.UI.Xaml
 
         internal override void OnEnteredTree()
         {
+            ApplyImplicitStyle();
+            ApplyTemplateIfChanged();
             Loading?.Invoke(this, null);
             IsLoaded = true;
             Loaded?.Invoke(this, new RoutedEventArgs { OriginalSource = this });
@@ -204,17 +261,8 @@ namespace Microsoft.UI.Xaml
             }
             if (args.Property == StyleProperty)
             {
-                var values = new Dictionary<DependencyProperty, object>();
-                var chain = new List<Style>();
-                for (var style = (Style)args.NewValue; style is not null; style = style.BasedOn) chain.Insert(0, style);
-                foreach (var style in chain)
-                {
-                    foreach (var setter in style.Setters.OfType<Setter>())
-                    {
-                        if (setter.Property is not null) values[setter.Property] = setter.Value;
-                    }
-                }
-                SetStyleValues(values);
+                // A local Style wins; with none, the implicit style applies.
+                SetStyleValues(ValuesOf(ReadLocalValue(StyleProperty) == DependencyProperty.UnsetValue ? _implicitStyle : (Style)args.NewValue));
             }
             if (IsLoaded && (args.Property == WidthProperty || args.Property == HeightProperty))
             {

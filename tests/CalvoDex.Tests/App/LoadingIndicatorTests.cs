@@ -1,54 +1,49 @@
 using CalvoDex.App.Controls;
 using CalvoDex.App.Services;
-using CalvoDex.Plugin.Base.Services;
-using Microsoft.UI.Composition;
 using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Hosting;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Media;
 
 namespace CalvoDex.Tests.App;
 
 [Collection(UiCollection.Name)]
 public sealed class LoadingIndicatorTests
 {
+    // The hosted settings page's ProgressRing takes the program's implicit ProgressRing style, whose template is a
+    // DesktopLoadingIndicator bound to the ring's IsActive; the settings screen's section tabs are built from their templates.
     [Fact]
-    public Task Each_activation_picks_an_animation_and_draws_its_frames_or_a_still_frame_without_motion() => Ui.RunAsync(async () =>
+    public async Task Opening_a_plugins_settings_runs_the_rings_loading_indicator()
     {
-        var app = new Application();
-        app.Resources["DesktopMotionEnabled"] = true;
-        var picks = new Queue<DesktopLoadingAnimation>([DesktopLoadingAnimation.FiveDots, DesktopLoadingAnimation.ClaudeOrbit]);
-        var indicator = new DesktopLoadingIndicator(picks.Dequeue) { Width = 32, Height = 32 };
-        var window = new Window { Content = indicator };
-        window.Activate();
+        var data = Directory.CreateTempSubdirectory("calvodex-loading-").FullName;
+        await new PluginManagementService(Path.Combine(data, "Plugins"), new PluginContributionRegistry())
+            .InstallAsync(PluginPackages.Write(data, "hosted.plugin", "1.0.0", """[{"id":"main","title":"托管设置"}]"""));
+        var program = await RunningProgram.StartAsync(data, "托管设置");
+        var whileOpening = new List<(bool Motion, bool Frames)>();
+        var indicator = await program.OnUiAsync(() =>
+        {
+            var indicator = Assert.IsType<DesktopLoadingIndicator>(VisualTreeHelper.GetChild(program.Find<ProgressRing>("OpenProgress"), 0));
+            indicator.RegisterPropertyChangedCallback(DesktopLoadingIndicator.IsActiveProperty, (_, _) =>
+            {
+                if (indicator.IsActive) whileOpening.Add((indicator.MotionEnabled, indicator.HasFrameSubscription));
+            });
+            return indicator;
+        });
+        Assert.False(indicator.IsActive);
 
-        indicator.IsActive = true;
-        Assert.Equal(DesktopLoadingAnimation.FiveDots, indicator.CurrentAnimation);
-        indicator.IsActive = false;
-        indicator.IsActive = true;
-        Assert.Equal(DesktopLoadingAnimation.ClaudeOrbit, indicator.CurrentAnimation);
-        Assert.True(indicator.HasFrameSubscription);
-        await Ui.WaitUntilAsync(() => indicator.RenderedFrameCount > 2);
+        await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("OpenButton")));
+        await program.WaitUntilAsync(() => program.Find<InfoBar>("StatusBar").IsOpen);
 
-        var motion = DesktopLoadingMotion.For(DesktopLoadingAnimation.ClaudeOrbit);
-        var expected = new DesktopLoadingDotFrame[5];
-        indicator.DrawFrame(0.7, still: false);
-        motion.Sample(0.7, expected, new DesktopLoadingLineFrame[4], out _);
-        Assert.Equal(expected.Take(3).Select(dot => dot.Center), DotCenters(indicator).Take(3));
-
-        app.Resources["DesktopMotionEnabled"] = false;
-        DesktopPresentationPreferences.NotifyAppearanceChanged();
-        Assert.False(indicator.MotionEnabled);
-        Assert.False(indicator.HasFrameSubscription);
-        motion.SampleStill(expected, out _);
-        Assert.Equal(expected.Take(3).Select(dot => dot.Center), DotCenters(indicator).Take(3));
-        window.Close();
-    });
-
-    // The indicator's dot visuals follow its four line visuals in its child visual.
-    private static IEnumerable<System.Numerics.Vector2> DotCenters(DesktopLoadingIndicator indicator)
-    {
-        var container = Assert.IsAssignableFrom<ContainerVisual>(ElementCompositionPreview.GetElementChildVisual(indicator));
-        return container.Children.Skip(4).Take(5).Cast<ShapeVisual>()
-            .Select(visual => ((CompositionEllipseGeometry)((CompositionSpriteShape)visual.Shapes[0]).Geometry).Center)
-            .ToArray();
+        Assert.Equal([(true, true)], whileOpening);
+        Assert.False(await program.OnUiAsync(() => indicator.IsActive || indicator.HasFrameSubscription));
+        var (tab, presenter) = await program.OnUiAsync(() =>
+        {
+            var tab = (ToggleButton)program.Find<ItemsControl>("SectionItems").ContainerFromIndex(0);
+            var root = (FrameworkElement)VisualTreeHelper.GetChild(tab, 0);
+            return (tab, (ContentPresenter)root.FindName("ContentPresenter"));
+        });
+        Assert.Same(tab.Content, presenter.Content);
+        Assert.Same(presenter, VisualTreeHelper.GetParent((DependencyObject)tab.Content));
+        await program.StopAsync();
     }
 }

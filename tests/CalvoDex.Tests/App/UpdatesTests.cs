@@ -60,7 +60,10 @@ public sealed class UpdatesTests
         Environment.SetEnvironmentVariable("CALVODEX_DATA_DIR", bed.DataDirectory);
         await Ui.RunAsync(async () =>
         {
-            _ = new CalvoDex.App.App();
+            // As at the program's start, the database and the saved appearance come before any window.
+            var app = new CalvoDex.App.App();
+            await DatabaseStartup.InitializeAsync(app.Services);
+            await DesktopThemeServices.Settings.LoadAsync();
             var window = new Window { Content = new Grid() };
             window.Activate();
             var root = window.Content.XamlRoot;
