@@ -78,6 +78,9 @@ public sealed class PluginsPageTests
             ((PluginManagementService.InstalledPlugin)program.Find<ItemsControl>("InstalledPluginList").Items.Single()).StatusText == "运行中");
         var plugin = await PluginAsync(program);
         Assert.Equal(("1.0.0", false), (plugin.CurrentVersion, plugin.CanRollback));
+        // The card names the package of the version rolled back to.
+        Assert.Contains("来自 sample-1.0.0.calvodex-plugin", await program.OnUiAsync(() => Ui.Descendants(
+            program.Find<ItemsControl>("InstalledPluginList").ContainerFromIndex(0)).OfType<TextBlock>().Select(text => text.Text).ToList()));
         await program.StopAsync();
         Assert.False(Directory.Exists(Path.Combine(_data, "Plugins", "sample", "2.0.0")));
     }

@@ -120,9 +120,12 @@ public sealed class SettingsScreenTests
         var program = await RunningProgram.StartAsync(data);
         await ExecuteAsync(data, "CREATE TRIGGER refuse_config BEFORE INSERT ON config BEGIN SELECT RAISE(ABORT, 'refused'); END;");
 
-        await program.SelectAsync("CatalogCardsChoice", 1);
+        // A light/dark choice that is not saved counts as a failed save too, and the retry saves it.
+        await program.SelectAsync("ThemeCombo", 0);
         await program.WaitUntilAsync(() => program.Find<InfoBar>("DesktopSettingsSaveFailure").IsOpen);
-        Assert.Equal(DesktopCatalogCardStyle.Detailed, DesktopThemeServices.Settings.CurrentAppearance.CatalogCards);
+        await program.SelectAsync("CatalogCardsChoice", 1);
+        await program.WaitUntilAsync(() => DesktopThemeServices.Settings.CurrentAppearance.CatalogCards == DesktopCatalogCardStyle.Detailed);
+        Assert.True(await program.OnUiAsync(() => program.Find<InfoBar>("DesktopSettingsSaveFailure").IsOpen));
 
         await ExecuteAsync(data, "DROP TRIGGER refuse_config;");
         await program.ClickAsync(await program.OnUiAsync(() => program.Find<Button>("DesktopSettingsRetryButton")));
@@ -130,6 +133,7 @@ public sealed class SettingsScreenTests
         Assert.False(DesktopThemeServices.Settings.HasSettingsSaveFailure);
         await program.StopAsync();
         Assert.Contains("\"CatalogCards\":1", await ReadConfigAsync(data, "DesktopAppearance"));
+        Assert.Equal("Light", await ReadConfigAsync(data, "DesktopTheme"));
     }
 
     [Fact]

@@ -64,6 +64,7 @@ public sealed class PluginManagementService
         public bool Enabled { get; set; }
         public bool Uninstall { get; set; }
         public string Source { get; set; } = "";
+        public string? PreviousSource { get; set; }
     }
 
     private sealed record PluginManifest(string? Id, string? DisplayName, string? Version, IReadOnlyList<ManifestSettings>? Settings);
@@ -131,7 +132,8 @@ public sealed class PluginManagementService
                         ?? throw new PluginOperationException("没有可回滚的旧版本。");
                     record.DisplayName = ReadInstalledManifest(pluginId, previous).DisplayName!;
                     record.Version = previous;
-                    record.PreviousVersion = null;
+                    record.Source = record.PreviousSource ?? "";
+                    record.PreviousVersion = record.PreviousSource = null;
                     break;
                 case PluginChange.Uninstall:
                     record.Uninstall = true;
@@ -280,6 +282,7 @@ public sealed class PluginManagementService
             else if (record.Version != version)
             {
                 record.PreviousVersion = record.Version;
+                record.PreviousSource = record.Source;
             }
 
             record.DisplayName = manifest.DisplayName!;

@@ -22,6 +22,7 @@ public sealed class ThemeService
     private readonly DatabaseService _database;
     private DesktopAppearanceEditor _editor = null!;
     private ElementTheme _theme;
+    private bool _themeUnsaved;
 
     internal ThemeService(DatabaseService database) => _database = database;
 
@@ -55,8 +56,7 @@ public sealed class ThemeService
     {
         _theme = theme;
         Apply(CurrentAppearance);
-        using var connection = await _database.Connections.OpenAsync();
-        await WriteAsync(connection, ThemeKey, theme.ToString(), CancellationToken.None);
+        await SaveThemeAsync();
     }
 
     public Task SetVisualStyleAsync(DesktopVisualStyle style) => UpdateAsync(value => value with { VisualStyle = style });
@@ -71,6 +71,8 @@ public sealed class ThemeService
     {
         try
         {
+            if (_themeUnsaved)
+                await SaveThemeAsync();
             await _editor.RetrySaveAsync();
         }
         catch (Exception error) when (error is SqliteException or System.IO.IOException or UnauthorizedAccessException)
@@ -101,7 +103,26 @@ public sealed class ThemeService
             SetSaveFailure(true);
             throw;
         }
-        SetSaveFailure(false);
+        SetSaveFailure(_themeUnsaved);
+    }
+
+    // 明暗与外观一同计入保存失败：任一未保存，失败提示就留着，重试两者都保存。
+    private async Task SaveThemeAsync()
+    {
+        try
+        {
+            using var connection = await _database.Connections.OpenAsync();
+            await WriteAsync(connection, ThemeKey, _theme.ToString(), CancellationToken.None);
+        }
+        catch
+        {
+            _themeUnsaved = true;
+            SetSaveFailure(true);
+            throw;
+        }
+        _themeUnsaved = false;
+        if (!_editor.HasUnsavedChanges)
+            SetSaveFailure(false);
     }
 
     private void SetSaveFailure(bool failed)
