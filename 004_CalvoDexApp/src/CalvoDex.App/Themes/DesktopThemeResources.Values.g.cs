@@ -133,172 +133,115 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_69(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopPrimaryButtonEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopPrimaryButtonEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_70(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopPrimaryButtonHoverEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopPrimaryButtonHoverEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_71(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopPrimaryButtonPressedEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopPrimaryButtonPressedEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_72(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButton", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButton");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_73(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButtonHover", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButtonHover");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_74(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButtonPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButtonPressed");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_75(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButtonDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButtonDisabled");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_76(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButtonText", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButtonText");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_77(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopCheckedButtonEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopCheckedButtonEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_78(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopTransparent", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopTransparent");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_79(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopChoiceSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopChoiceSelected");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_80(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopChoiceSelectedText", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopChoiceSelectedText");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_81(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopChoiceIndicator", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopChoiceIndicator");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_82(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopFieldFocus", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopFieldFocus");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_83(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopClassicFieldEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopClassicFieldEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_84(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopClassicFieldHover", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopClassicFieldHover");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_85(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopTextFieldEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopTextFieldEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_86(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopTextFieldHoverEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopTextFieldHoverEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_87(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopTextFieldFocus", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopTextFieldFocus");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
@@ -310,10 +253,7 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_89(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopAccent", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopAccent");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
@@ -361,28 +301,19 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_97(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSettingsSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSettingsSelected");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_98(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSettingsIndicator", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSettingsIndicator");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_99(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSettingRow", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSettingRow");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
@@ -412,64 +343,43 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_104(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentTrack", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentTrack");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_105(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentHover", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentHover");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_106(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentPressed");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_107(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentSelected");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_108(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentSelectedEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentSelectedEdge");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_109(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentSelectedText", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentSelectedText");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_110(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopSegmentFocus", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopSegmentFocus");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
@@ -583,61 +493,13 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_129(object __ResourceOwner_1)
 			{
-				var r = new global::Microsoft.UI.Xaml.Style()
-				{
-					TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton),
-				};
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty,
-					Value = global::CalvoDex.App.Services.DesktopElementRole.UnderlinedSection
-				}));
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
-				}, "DesktopSubtleButtonBackgroundBrush", __ParseContext_, true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0(__p1 =>
-				{
-					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopSubtleButtonBackgroundBrush", typeof(object), __ParseContext_);
-				}))));
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
-					Value = new global::Microsoft.UI.Xaml.Thickness(0, 0, 0, 0)
-				}));
-				return GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(r, new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler1(__p1 =>
-				{
-					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopToggleButtonStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
-				})));
+				return SectionTabStyle(global::CalvoDex.App.Services.DesktopElementRole.UnderlinedSection);
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_130(object __ResourceOwner_1)
 			{
-				var r = new global::Microsoft.UI.Xaml.Style()
-				{
-					TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton),
-				};
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty,
-					Value = global::CalvoDex.App.Services.DesktopElementRole.FilledSection
-				}));
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
-				}, "DesktopSubtleButtonBackgroundBrush", __ParseContext_, true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0(__p1 =>
-				{
-					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopSubtleButtonBackgroundBrush", typeof(object), __ParseContext_);
-				}))));
-				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
-				{
-					Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
-					Value = new global::Microsoft.UI.Xaml.Thickness(0, 0, 0, 0)
-				}));
-				return GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(r, new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler1(__p1 =>
-				{
-					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopToggleButtonStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
-				})));
+				return SectionTabStyle(global::CalvoDex.App.Services.DesktopElementRole.FilledSection);
 			}
 			// The V2 XAML's entries 40 and 41 (DesktopDialogFooterBrush, DesktopDialogEdgeBrush), which DesktopElementAppearance
 			// reads for a dialog: their places hold WinUI brushes in the generated dictionary (Get_40, Get_41), so they follow
@@ -646,18 +508,50 @@ namespace CalvoDex.App
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_185(object __ResourceOwner_1)
 			{
-				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
-				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopDialogFooter", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
-				}));
+				return ThemeColorBrush("DesktopDialogFooter");
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 			private object Get_186(object __ResourceOwner_1)
 			{
+				return ThemeColorBrush("DesktopDialogEdge");
+			}
+			// The two section tab styles: a ToggleButton style with their role, BasedOn DesktopToggleButtonStyle.
+			private object SectionTabStyle(global::CalvoDex.App.Services.DesktopElementRole role)
+			{
+				var r = new global::Microsoft.UI.Xaml.Style()
+				{
+					TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton),
+				};
+				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
+				{
+					Property = global::CalvoDex.App.Services.DesktopElementAppearance.RoleProperty,
+					Value = role
+				}));
+				r.Setters.Add(GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
+				{
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
+				}, "DesktopSubtleButtonBackgroundBrush", __ParseContext_, true, false), new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler0(__p1 =>
+				{
+					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopSubtleButtonBackgroundBrush", typeof(object), __ParseContext_);
+				}))));
+				r.Setters.Add(GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Setter
+				{
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
+					Value = new global::Microsoft.UI.Xaml.Thickness(0, 0, 0, 0)
+				}));
+				return GlobalStaticResources.__PreserveProperties(DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(r, new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler1(__p1 =>
+				{
+					__p1.BasedOn = (global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopToggleButtonStyle", typeof(global::Microsoft.UI.Xaml.Style), __ParseContext_);
+				})));
+			}
+
+			// A V2 brush entry: a SolidColorBrush whose Color is {ThemeResource colorKey}.
+			private object ThemeColorBrush(string colorKey)
+			{
 				return GlobalStaticResources.__PreserveProperties(global::DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), (global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1) =>
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "DesktopDialogEdge", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, colorKey, isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}));
 			}
 		}
