@@ -65,6 +65,8 @@ public class MetadataServiceTests(MetadataServiceFixture service)
         var complete = await services.Metadata.SearchPageAsync("Star", 0, null, true, false, null, default);
         Assert.True(complete.Raw.Complete);
         Assert.Equal([101, 106], complete.Items.Select(a => a.ID));
+        var any = await services.Metadata.SearchPageAsync("Caravan", 0, null, false, true, null, default);
+        Assert.Equal([101, 106], any.Items.Select(a => a.ID));
         var ova = await services.Metadata.SearchPageAsync("Caravan", 0, "ova", false, true, null, default);
         Assert.Equal([106], ova.Items.Select(a => a.ID));
     }

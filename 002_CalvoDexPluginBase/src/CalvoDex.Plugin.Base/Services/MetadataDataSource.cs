@@ -567,15 +567,18 @@ public sealed class MetadataDataSource : IAnimeDataSource, IMetadataCacheScope
             return new(new([], 0, offset, "sql-1", null, false, MetadataCalendar.Date(_time),
                 _time.GetUtcNow()), []);
         var encoded = Uri.EscapeDataString(keyword);
-        var cacheKey = $"metadata:search:{encoded}:{offset}";
+        var cacheKey = $"metadata:search-page:{encoded}:{offset}:{(format is null ? "none" : "f=" + Uri.EscapeDataString(format))}:{complete}";
+        var search = format is null && !complete
+            ? $"/v1/search?q={encoded}&type=work&offset={offset}&limit={PageSize}"
+            : $"/v1/search?q={encoded}&type=work&sql=1&format={Uri.EscapeDataString(format ?? "all")}&offset={offset}&limit={(complete ? 100 : PageSize)}&language=db_first&interpretation=all";
         MetadataSearchPage page;
         if (forceRefresh)
         {
             page = await CheckedSearchPageAsync(
-                $"/v1/search?q={encoded}&type=work&offset={offset}&limit={PageSize}",
+                search,
                 expected, complete, offset, ct, budget).ConfigureAwait(false);
             await _cacheService.SetCacheAsync(
-                cacheKey,
+                VersionedKey(cacheKey, page.DataVersion),
                 JsonSerializer.Serialize(page, JsonOptions),
                 page.MaxAgeSeconds is >= 0
                     ? TimeSpan.FromSeconds(Math.Min(page.MaxAgeSeconds.Value, 300))
@@ -593,9 +596,6 @@ public sealed class MetadataDataSource : IAnimeDataSource, IMetadataCacheScope
                 if (version?.Features.Contains("search.v2") == false)
                     throw MetadataServiceException.SearchFailure(
                         "unsupported_search_version", "资料服务不支持当前搜索功能。");
-                var search = format is null && !complete
-                    ? $"/v1/search?q={encoded}&type=work&offset={offset}&limit={PageSize}"
-                    : $"/v1/search?q={encoded}&type=work&sql=1&format={Uri.EscapeDataString(format ?? "all")}&offset={offset}&limit={(complete ? 100 : PageSize)}&language=db_first&interpretation=all";
                 return await CheckedSearchPageAsync(
                     search, expected, complete, offset, ct, readBudget).ConfigureAwait(false);
             },
