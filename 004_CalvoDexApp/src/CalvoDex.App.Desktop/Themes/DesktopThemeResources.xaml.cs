@@ -25,7 +25,7 @@ namespace CalvoDex.App.Themes
 
             var surface = new Border { Name = "DesktopListSurface" };
 
-            var indicator = new Border { Name = "DesktopListIndicator" };
+            var indicator = new Border { Name = "DesktopListIndicator", Visibility = Visibility.Collapsed };
             if (TryGetValue("DesktopListIndicatorBrush", out var indicatorBrush))
             {
                 indicator.Background = indicatorBrush as Brush;
@@ -62,7 +62,16 @@ namespace CalvoDex.App.Themes
                 "SelectedDisabled",
             })
             {
-                commonStates.States.Add(new VisualState { Name = stateName });
+                var state = new VisualState { Name = stateName };
+                if (stateName.Contains("Selected"))
+                {
+                    state.Setters.Add(new Setter
+                    {
+                        Target = new TargetPropertyPath(indicator, "Visibility"),
+                        Value = Visibility.Visible,
+                    });
+                }
+                commonStates.States.Add(state);
             }
 
             var enabledStates = new VisualStateGroup { Name = "EnabledStates" };
