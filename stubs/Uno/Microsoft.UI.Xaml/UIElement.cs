@@ -39,6 +39,10 @@ namespace Microsoft.UI.Xaml
 
         internal virtual global::Windows.Foundation.Size MeasureCore(global::Windows.Foundation.Size availableSize) => default;
 
+        public void Arrange(global::Windows.Foundation.Rect finalRect) => ArrangeCore(new(finalRect.Width, finalRect.Height));
+
+        internal virtual void ArrangeCore(global::Windows.Foundation.Size finalSize) { }
+
         // The elements this element holds (panel children, border child, content...).
         internal virtual IEnumerable<UIElement> GetChildren() => Array.Empty<UIElement>();
 
@@ -229,6 +233,10 @@ namespace Microsoft.UI.Xaml
 
         protected virtual global::Windows.Foundation.Size MeasureOverride(global::Windows.Foundation.Size availableSize)
             => new(ActualWidth, ActualHeight);
+
+        internal override void ArrangeCore(global::Windows.Foundation.Size finalSize) => ArrangeOverride(finalSize);
+
+        protected virtual global::Windows.Foundation.Size ArrangeOverride(global::Windows.Foundation.Size finalSize) => finalSize;
 
         internal override void OnEnteredTree()
         {

@@ -18,6 +18,16 @@ namespace Windows.Foundation
         public double X { get; set; }
         public double Y { get; set; }
     }
+
+    public struct Rect
+    {
+        public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
+
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Width { get; set; }
+        public double Height { get; set; }
+    }
 }
 
 namespace Windows.UI

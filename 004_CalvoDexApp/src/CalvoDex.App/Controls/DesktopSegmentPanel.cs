@@ -20,4 +20,14 @@ public sealed class DesktopSegmentPanel : Panel
         }
         return new global::Windows.Foundation.Size(slotWidth * Children.Count, height);
     }
+
+    protected override global::Windows.Foundation.Size ArrangeOverride(global::Windows.Foundation.Size finalSize)
+    {
+        double slotWidth = finalSize.Width / Math.Max(1, Children.Count);
+        for (int i = 0; i < Children.Count; i++)
+        {
+            Children[i].Arrange(new global::Windows.Foundation.Rect(i * slotWidth, 0, slotWidth, finalSize.Height));
+        }
+        return finalSize;
+    }
 }
