@@ -161,6 +161,7 @@ namespace CalvoDex.App.Themes
 						thumb.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(
 							new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler11(c => SwitchThumb = c))));
 
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(switchArea, 1);
 					switchRoot.Children.Add(GlobalStaticResources.__PreserveProperties(
 						switchArea.DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(
 							new DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions.XamlApplyHandler10(c => SwitchAreaGrid = c))));
