@@ -58,6 +58,9 @@ namespace CalvoDex.App.Themes
 				Visibility = Visibility.Collapsed,
 				MinWidth = 80.0,
 			});
+			Grid.SetColumn((FrameworkElement)commandSpace.Children[0], 1);
+			Grid.SetColumn((FrameworkElement)commandSpace.Children[1], 2);
+			Grid.SetColumn((FrameworkElement)commandSpace.Children[2], 3);
 
 			var contentPanel = new Grid()
 			{
@@ -90,6 +93,8 @@ namespace CalvoDex.App.Themes
 				},
 			});
 			contentPanel.Children.Add(commandSpace);
+			Grid.SetRow((FrameworkElement)contentPanel.Children[1], 1);
+			Grid.SetRow(commandSpace, 2);
 
 			var backgroundElement = new Border()
 			{
