@@ -84,6 +84,7 @@ namespace CalvoDex.App.Themes
 					}
 				}
 			});
+			Grid.SetRow((FrameworkElement)root.Children[1], 1);
 			return root;
 		}
 	}
