@@ -230,7 +230,7 @@ public sealed partial class AppSettingsPage : Page
         NoInstalledPluginsText.Visibility = items.Count == 0 ? Microsoft.UI.Xaml.Visibility.Visible : Microsoft.UI.Xaml.Visibility.Collapsed;
     }
 
-    private void PluginCommand_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
+    private async void PluginCommand_Click(object sender, Microsoft.UI.Xaml.RoutedEventArgs e)
     {
         if (PluginCommands.Content is not StackPanel panel)
         {
@@ -239,11 +239,17 @@ public sealed partial class AppSettingsPage : Page
 
         foreach (var child in panel.Children)
         {
-            if (child is Button button && button.Tag is PluginInfo info)
+            if (ReferenceEquals(child, sender) && child is Button button && button.Tag is PluginInfo info)
             {
                 button.IsEnabled = false;
-                _ = AppShell.OpenPluginPageByIdAsync(info.Id);
-                button.IsEnabled = true;
+                try
+                {
+                    await AppShell.OpenPluginPageByIdAsync(info.Id).ConfigureAwait(true);
+                }
+                finally
+                {
+                    button.IsEnabled = true;
+                }
                 return;
             }
         }
