@@ -24,6 +24,8 @@ namespace CalvoDex.App.Themes
                 chevron.SetBinding(DesktopDisclosureChevron.IsOpenProperty, TemplatedParent("IsChecked"));
 
                 var grid = new Grid();
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+                grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
                 grid.SetBinding(Grid.PaddingProperty, TemplatedParent("Padding"));
                 grid.Children.Add(presenter);
                 grid.Children.Add(chevron);
