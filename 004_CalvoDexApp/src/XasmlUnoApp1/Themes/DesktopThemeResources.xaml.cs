@@ -35,6 +35,8 @@ namespace CalvoDex.App.Themes
             chevron.SetBinding(DesktopDisclosureChevron.IsOpenProperty, TemplatedParentBinding("IsDropDownOpen"));
 
             var surfaceGrid = new Grid();
+            surfaceGrid.ColumnDefinitions.Add(new ColumnDefinition());
+            surfaceGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
             surfaceGrid.Children.Add(placeholderTextBlock);
             surfaceGrid.Children.Add(contentPresenter);
             surfaceGrid.Children.Add(editableText);
