@@ -15,6 +15,12 @@ public sealed partial class DesktopThemeResources : ResourceDictionary
 		var commonStates = new VisualStateGroup();
 		MarkupHelper.SetXName(commonStates, "CommonStates");
 
+		commonStates.States.Add(CreateState("Normal"));
+
+		var selected = CreateState("Selected");
+		selected.Setters.Add(CreateSelectedTextSetter(segmentContent));
+		commonStates.States.Add(selected);
+
 		var pointerOverSelected = CreateState("PointerOverSelected");
 		pointerOverSelected.Setters.Add(CreateSelectedTextSetter(segmentContent));
 		commonStates.States.Add(pointerOverSelected);
