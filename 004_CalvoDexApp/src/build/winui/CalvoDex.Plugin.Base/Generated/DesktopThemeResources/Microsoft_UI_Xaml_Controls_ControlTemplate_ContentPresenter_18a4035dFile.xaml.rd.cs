@@ -138,10 +138,12 @@ namespace CalvoDex.App.__Resources
 					}, __owner =>
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
+						__that._component_0 = __owner;
 						__that.__nameScope.RegisterName("Surface", __owner);
 						__that.Surface = __owner;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__owner, "Surface");
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
+						__owner.CreationComplete();
 					}));
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement __rootInstanceFE)
 				{
