@@ -111,6 +111,7 @@ internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 				this.__nameScope.RegisterName("SwitchAreaGrid", __p2);
 				__that.SwitchAreaGrid = __p2;
+				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p2, 1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p2, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
 				__p2.CreationComplete();
 			})));
