@@ -139,14 +139,22 @@ internal partial struct ITypeInfo : IVTable<ITypeInfo, ITypeInfo.Vtbl>, IVTable,
     {
         fixed (uint* pcNamesLocal = &pcNames)
         {
-            BSTR rgBstrNamesLocal;
-            HRESULT __result = this.GetNames(
-                memid,
-                &rgBstrNamesLocal,
-                cMaxNames,
-                pcNamesLocal);
-            rgBstrNames = new SysFreeStringSafeHandle((nint)rgBstrNamesLocal, true);
-            return __result;
+            BSTR[] rgBstrNamesBuffer = new BSTR[global::System.Math.Max(cMaxNames, 1u)];
+            fixed (BSTR* rgBstrNamesLocal = rgBstrNamesBuffer)
+            {
+                HRESULT __result = this.GetNames(
+                    memid,
+                    rgBstrNamesLocal,
+                    cMaxNames,
+                    pcNamesLocal);
+                rgBstrNames = new SysFreeStringSafeHandle((nint)rgBstrNamesLocal[0], true);
+                for (int i = 1; i < rgBstrNamesBuffer.Length; i++)
+                {
+                    new SysFreeStringSafeHandle((nint)rgBstrNamesLocal[i], true).Dispose();
+                }
+
+                return __result;
+            }
         }
     }
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
