@@ -1461,7 +1461,7 @@ namespace Windows.Win32
 		internal static wglDeleteContextSafeHandle? wglGetCurrentContext_SafeHandle()
 		{
 			var __result = wglGetCurrentContext();
-			return new wglDeleteContextSafeHandle((nint)__result, true);
+			return new wglDeleteContextSafeHandle((nint)__result, false);
 		}
 
 		[Versioning.SupportedOSPlatform("windows5.0")]
