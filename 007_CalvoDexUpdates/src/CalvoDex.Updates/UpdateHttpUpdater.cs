@@ -128,7 +128,7 @@ public static class UpdatePackageDownloader
             }
             catch (UpdateException exception) when (exception.Kind is
                 UpdateErrorKind.ContentTypeMismatch or UpdateErrorKind.HashMismatch or
-                UpdateErrorKind.PackageTooLarge)
+                UpdateErrorKind.PackageTooLarge or UpdateErrorKind.Network)
             {
                 if (exception.Kind is UpdateErrorKind.HashMismatch or UpdateErrorKind.PackageTooLarge)
                 {

@@ -79,13 +79,14 @@ public class UpdatePackageTests : TempFolders
         var setup = Serve(request => request.RequestUri!.AbsolutePath switch
         {
             "/a.zip" => throw new HttpRequestException("mirror down"),
+            "/e.zip" => new HttpResponseMessage(HttpStatusCode.ServiceUnavailable),
             "/b.zip" => Ok(RandomNumberGenerator.GetBytes(Package.Length)),
             _ => Ok(Package),
-        }, "a.zip", "b.zip", "c.zip");
+        }, "a.zip", "e.zip", "b.zip", "c.zip");
 
         Assert.Equal(Package, File.ReadAllBytes(await setup.Download()));
         // The corrupt copy from b is deleted, so c starts again from byte 0.
-        Assert.Equal(["/a.zip", "/b.zip", "/c.zip"], setup.Mirrors.Requests);
+        Assert.Equal(["/a.zip", "/e.zip", "/b.zip", "/c.zip"], setup.Mirrors.Requests);
     }
 
     [Fact]
