@@ -1,4 +1,4 @@
-// Generated-part stand-in for DesktopThemeResources.xaml (issue 11): what the compiled DesktopThemeResources parts
+// Generated-part stand-in for DesktopThemeResources.xaml: what the compiled DesktopThemeResources parts
 // call but no file of the commit holds, written from those callers. README "Resources at start" and
 // "Left out of the build" say which parts are compiled and which are not.
 

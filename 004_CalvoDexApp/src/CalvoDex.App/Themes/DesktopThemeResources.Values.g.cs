@@ -1,6 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
-// Generated-part stand-in for DesktopThemeResources.xaml (issue 16): the DesktopThemeResources singleton's entries that
+// Generated-part stand-in for DesktopThemeResources.xaml: the DesktopThemeResources singleton's entries that
 // no file of the commit holds (Get_1…Get_4, Get_9…Get_13, Get_18, Get_31, Get_42…Get_49, Get_69…Get_130; Get_185/Get_186
 // below), written from the entries at the same places of CalvoDex.V2/Themes/DesktopThemeResources.xaml, in the form of
 // the compiled entries.
