@@ -62,7 +62,7 @@ namespace CalvoDex.App.Themes
 			}
 		}
 
-		// The parse context the style helpers (DesktopInteractionControls.4.xaml.cs) resolve resources with.
+		// The parse context the style helpers (DesktopInteractionControls.ButtonRoleStyles.cs) resolve resources with.
 		private global::Uno.UI.Xaml.XamlParseContext GetParseContext()
 			=> GlobalStaticResources.ResourceDictionarySingleton__DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181.GetParseContext();
 

@@ -24,13 +24,13 @@ namespace CalvoDex.App
 			// The key table of the DesktopThemeResources.xaml entries that compile. The commit holds no key table of this
 			// dictionary; a key is entered only where a file names it:
 			// - Get_5…Get_68: each has the same body, in the same order, as a named builder of the x:Class
-			//   (Themes/DesktopThemeResources.uno.xaml.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
+			//   (Themes/DesktopThemeResources.NamedBuilders.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
 			//   "Desktop" prefix the Desktop* style keys have (a builder's name leaves it out, as .9.cs's
 			//   CreateDataTextStyle does for "DesktopDataTextStyle"; the V2 XAML's entries 5…8 have the same four keys).
 			// - Get_164…Get_168 (obj/x64/Release/…/GlobalStaticResources.cs): the x:Class's Build_ResDic
 			//   (App/Themes/DesktopThemeResources.2.cs) keys the entries that follow in the same order: Get_167 is its
 			//   implicit ComboBoxItem style (BasedOn DesktopNativeComboBoxItemStyle), Get_168 its "DesktopTextBoxStyle"
-			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.7.xaml.cs)
+			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.ItemStyles.cs)
 			//   names as BasedOn, "DesktopGridViewItemStyle"; Get_165, a keyless GridViewItem style BasedOn it, is the implicit
 			//   one, as BuildDefaultGridViewItemStyle there. No file names Get_166's key: it is not entered.
 			// - Get_131…Get_148 (ResourceDictionaries/DesktopThemeResources.xaml.cs, CalvoDex/obj/…/_scratch.normalized.g.cs):
