@@ -88,7 +88,7 @@ namespace CalvoDex.App.Themes
 				private VisualState Pressed { get => (VisualState)_PressedSubject.ElementInstance; set => _PressedSubject.ElementInstance = value; }
 				private VisualState Disabled { get => (VisualState)_DisabledSubject.ElementInstance; set => _DisabledSubject.ElementInstance = value; }
 
-				// As the sibling template's Build (__ResDicΞ3_ConTem, DesktopInteractionControls.CS.xaml.g.cs): the root through amz.ioi.
+				// As the sibling template's Build (__ResDicΞ3_ConTem, DesktopInteractionControls.SubtleAndCardButtonTemplates.g.cs): the root through amz.ioi.
 				public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					var scope = new amz { __settings = __settings, inx = this, __that = this };
