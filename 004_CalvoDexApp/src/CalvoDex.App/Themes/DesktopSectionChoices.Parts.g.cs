@@ -1,5 +1,5 @@
 // Generated-part stand-in: the XAML generator's output for Themes/DesktopSectionChoices.xaml is not in the
-// commit (the by-source dictionary in App/Generated/GlobalStaticResources/AppResources.cs calls it). Built as
+// commit (the by-source dictionary in GlobalStaticResources.AppResources.cs calls it). Built as
 // the XAML file describes.
 using Microsoft.UI.Xaml;
 using static CalvoDex.App.__Resources.SectionTabTemplate;

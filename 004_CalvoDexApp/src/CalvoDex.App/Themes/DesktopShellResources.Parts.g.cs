@@ -1,5 +1,5 @@
 // Generated-part stand-in: the XAML generator's output for Themes/DesktopShellResources.xaml (the template of
-// DesktopShellNavigationStyle, which the by-source dictionary in AppResources.cs builds through
+// DesktopShellNavigationStyle, which the by-source dictionary in GlobalStaticResources.AppResources.cs builds through
 // __ResDicΞ0_StyΞ10_Set_ValΞ0_ConTem, and the x:Class part) is not in the commit. The template is the one the
 // hand-written DesktopShellNavigationItemTemplate builds (Themes/DesktopShellNavigationItemTemplate.cs).
 using Microsoft.UI.Xaml;

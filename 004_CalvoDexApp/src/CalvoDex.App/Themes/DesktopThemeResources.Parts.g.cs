@@ -27,13 +27,13 @@ namespace CalvoDex.App
 			//   (Themes/DesktopThemeResources.NamedBuilders.cs, ThemeResourceBuilders.Create<Key>); the four styles take the
 			//   "Desktop" prefix the Desktop* style keys have (a builder's name leaves it out, as .9.cs's
 			//   CreateDataTextStyle does for "DesktopDataTextStyle"; the V2 XAML's entries 5…8 have the same four keys).
-			// - Get_164…Get_168 (obj/x64/Release/…/GlobalStaticResources.cs): the x:Class's Build_ResDic
+			// - Get_164…Get_168 (GlobalStaticResources.ItemStyles.cs): the x:Class's Build_ResDic
 			//   (App/Themes/DesktopThemeResources.2.cs) keys the entries that follow in the same order: Get_167 is its
 			//   implicit ComboBoxItem style (BasedOn DesktopNativeComboBoxItemStyle), Get_168 its "DesktopTextBoxStyle"
 			//   (same setters, BasedOn DefaultTextBoxStyle). Get_164 is the style Get_165 (and Themes/DesktopThemeResources.ItemStyles.cs)
 			//   names as BasedOn, "DesktopGridViewItemStyle"; Get_165, a keyless GridViewItem style BasedOn it, is the implicit
 			//   one, as BuildDefaultGridViewItemStyle there. No file names Get_166's key: it is not entered.
-			// - Get_131…Get_148 (ResourceDictionaries/DesktopThemeResources.xaml.cs, CalvoDex/obj/…/_scratch.normalized.g.cs):
+			// - Get_131…Get_148 (GlobalStaticResources.CardAndSwitchStyles.cs, GlobalStaticResources.ImplicitStyles.cs):
 			//   the keys of the V2 XAML's entries at the same places (CalvoDex.V2/Themes/DesktopThemeResources.xaml, entries
 			//   131…148, same target types, same order), which agree with what the generated entries name: Get_134/Get_135
 			//   are BasedOn "CalvoDexCardStyle" (Get_133), Get_141 sets Template to "DesktopSwitchTemplate" (Get_140, not
@@ -43,7 +43,7 @@ namespace CalvoDex.App
 			//   (role Control): an element with those roles makes DesktopElementAppearance read
 			//   "DesktopSectionRadius" / "DesktopControlRadius" (and the other plain values of Get_69…Get_130), whose entries
 			//   are in no file, so the settings screen would stop at start.
-			// - Get_170, Get_173 (platforms/…/GlobalStaticResources.0.cs): the x:Class's Build_ResDic keys, in the same order as
+			// - Get_170, Get_173 (GlobalStaticResources.DialogAndProgressRingStyles.cs): the x:Class's Build_ResDic keys, in the same order as
 			//   Get_169…Get_173, "DesktopProgressRingTemplate" (template 168, not compiled), the implicit ContentDialog style,
 			//   "DesktopComboBoxItemTemplate" (170) and "DesktopNativeComboBoxItemStyle" (171, not compiled), and the implicit
 			//   ProgressRing style, same setters as Get_170 and Get_173.
@@ -51,7 +51,7 @@ namespace CalvoDex.App
 			// - Get_149 builds template 148, "DesktopExpanderHeaderTemplate": the header template template 149's helper
 			//   (main/src/…/__Resources/DesktopThemeResources.generated.cs) gives its header (V2 entry 149 too).
 			// The builders of the compiled templates, in the form the singleton's other dictionaries have
-			// (apps/…/win-x64/GlobalStaticResources.cs: Build_ResDicΞN_ConTem => new __ResDicΞN_ConTem().Build(...)).
+			// (GlobalStaticResources.DesktopInteractionControls.cs: Build_ResDicΞN_ConTem => new __ResDicΞN_ConTem().Build(...)).
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ139_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ139_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ172_StyΞ1_Set_ValΞ0_ConTem().Build(__owner, __settings);
 			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ148_ConTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) => new global::CalvoDex.App.__Resources.__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.__ResDicΞ148_ConTem().Build(__owner, __settings);

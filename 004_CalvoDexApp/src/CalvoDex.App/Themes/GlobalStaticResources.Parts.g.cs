@@ -1,5 +1,5 @@
 // Generated-part stand-in: parts of the XAML generator's output that the core (GlobalStaticResources.cs) and
-// App/Generated/GlobalStaticResources/AppResources.cs call but no file of the commit holds. Written from those
+// GlobalStaticResources.AppResources.cs call but no file of the commit holds. Written from those
 // callers and from the XAML files; see README "Left out of the build" for the generated files not compiled.
 namespace CalvoDex.App
 {
@@ -158,7 +158,7 @@ namespace Uno.Foundation.Logging
 {
 }
 
-// Namespaces the DesktopThemeResources singleton part platforms/…/GlobalStaticResources.0.cs names in its usings; no type
+// Namespaces the DesktopThemeResources singleton part GlobalStaticResources.DialogAndProgressRingStyles.cs names in its usings; no type
 // of theirs is used.
 namespace CalvoDex.Platform.Windows.Tray
 {
