@@ -132,7 +132,7 @@ namespace CalvoDex.App.Themes
 			}
 
 			// DesktopCardButtonTemplate: the root handler Build names (iqm) and its states, as the same template in
-			// __Resources (ThirdParty/…/DesktopInteractionControls_c49d….g.cs) builds them.
+			// __Resources (DesktopInteractionControls.CardButtonTemplate.g.cs) builds them.
 			public partial class __ResDicΞ3_ConTem
 			{
 				internal sealed partial class ani
@@ -188,7 +188,7 @@ namespace CalvoDex.App.Themes
 
 			// DesktopToggleButtonTemplate: anm's root handler isw names one handler per state; the bodies of five stand in no
 			// part of this copy and are written as the same template in __Resources builds them
-			// (UnoResources6/…: Build…VisualState), the others stand under other names in this copy's parts.
+			// (__Resources/DesktopInteractionControls.ToggleStates.g.cs: Build…VisualState), the others stand under other names in this copy's parts.
 			public partial class __ResDicΞ4_ConTem
 			{
 				private object __ResourceOwner_1;

@@ -1,5 +1,5 @@
 // The parts of AppSettingsPage's generated code that are absent from the commit, written in the style of the
-// generated parts that exist (desktop/CalvoDex.App/Views/AppSettingsPage.cs, App/CalvoDex.App/Views/AppSettingsPage.g.cs):
+// generated parts that exist (AppSettingsPage.InitializeComponent.g.cs, AppSettingsPage.About.g.cs):
 // x:Name fields, _component_N, the name scope, Bindings, the event handler classes and the item templates
 // that AppSettingsPage.xaml and InitializeComponent name.
 #pragma warning disable 108, 114, 649, 1591
@@ -177,7 +177,7 @@ namespace CalvoDex.App.Views
 			return row;
 		}
 
-		// <DataTemplate> of RollbackDataList: built by CreateRollbackDataItemTemplate (global.g.cs).
+		// <DataTemplate> of RollbackDataList: built by CreateRollbackDataItemTemplate (AppSettingsPage.RollbackDataTemplate.g.cs).
 		private UIElement Build_PagΞ0_ScrVieΞ0_StaPanΞ4_StaPanΞ0_BorΞ0_StaPanΞ11_StaPanΞ2_IteCon_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			=> (UIElement)CreateRollbackDataItemTemplate().LoadContent();
 

@@ -46,7 +46,7 @@ namespace CalvoDex.App.__Resources
 	internal partial class __DesktopInteractionControls_c49d3611e376fa26fbbab41801ee6181
 	{
 		// DesktopButtonTemplate: the scope object of afo's state builders (fields as Ξ1's afs holds them); Build
-		// (DesktopInteractionControls.xaml.error0.cs) builds the Pressed and Disabled states through it.
+		// (DesktopInteractionControls.ButtonTemplate.g.cs) builds the Pressed and Disabled states through it.
 		public partial class __ResDicΞ0_ConTem
 		{
 			internal sealed partial class afo
@@ -121,7 +121,7 @@ namespace CalvoDex.App.__Resources
 			}
 		}
 
-		// DesktopCardButtonTemplate: the fields its Build (ThirdParty/…/DesktopInteractionControls_c49d….g.cs) uses;
+		// DesktopCardButtonTemplate: the fields its Build (DesktopInteractionControls.CardButtonTemplate.g.cs) uses;
 		// the file that also declared them (__DesktopInteractionControls_c49d….g.cs) holds a second Build and is left out.
 		public partial class __ResDicΞ3_ConTem
 		{
