@@ -15,7 +15,7 @@ namespace CalvoDex.App.__Resources
 		public delegate void XamlApplyHandler16(global::CalvoDex.Plugin.Base.Views.Controls.DesktopDisclosureChevron instance);
 		public delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.Controls.Border instance);
 
-		// Template 139's build (desktop/switch/…) passes lambdas: they take the overload of their element's type; these
+		// Template 139's build (DesktopThemeResources.SwitchTemplate.g.cs) passes lambdas: they take the overload of their element's type; these
 		// three element types have no numbered handler in any file.
 		public static global::Microsoft.UI.Xaml.Controls.Primitives.Thumb DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282_XamlApply(this global::Microsoft.UI.Xaml.Controls.Primitives.Thumb instance, global::System.Action<global::Microsoft.UI.Xaml.Controls.Primitives.Thumb> apply)
 		{
@@ -67,7 +67,7 @@ namespace CalvoDex.App.__Resources
 	}
 
 	// Template 148 (DesktopExpanderHeaderTemplate): the handlers of its last four states and of their group, which
-	// HeaderTemplateApply (Design/DesktopThemeResources.xaml.cs) hands over as gwd…gwl; written as the x:Class's copy of
+	// HeaderTemplateApply (DesktopThemeResources.ExpanderHeaderTemplateApply.g.cs) hands over as gwd…gwl; written as the x:Class's copy of
 	// the template has them (App/Themes/DesktopThemeResources.xaml.cs, jdh…jdp: CheckedPointerOver, CheckedPressed,
 	// Disabled, CheckedDisabled, CommonStates), with HeaderTemplateApply's own setter-handler fields.
 	internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
@@ -160,7 +160,7 @@ namespace CalvoDex.App.__Resources
 
 namespace CalvoDex.App
 {
-	// The CalvoDex.App form's handlers for visual states and their group (Design/DesktopThemeResources.xaml.cs names them).
+	// The CalvoDex.App form's handlers for visual states and their group (DesktopThemeResources.ExpanderHeaderTemplateApply.g.cs names them).
 	internal static partial class DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282XamlApplyExtensions
 	{
 		public delegate void XamlApplyHandler12(global::Microsoft.UI.Xaml.VisualState instance);
