@@ -314,12 +314,17 @@ namespace Windows.Win32.System.Ole
 
 		internal unsafe HRESULT GetFieldNames(ref uint pcNames, out SysFreeStringSafeHandle rgBstrNames)
 		{
+			Windows.Win32.Foundation.BSTR[] rgBstrNamesBuffer = new Windows.Win32.Foundation.BSTR[global::System.Math.Max(pcNames, 1u)];
 			fixed (uint* pcNamesLocal = &pcNames)
+			fixed (Windows.Win32.Foundation.BSTR* rgBstrNamesLocal = rgBstrNamesBuffer)
 			{
-				Windows.Win32.Foundation.BSTR rgBstrNamesLocal;
-				HRESULT __result = this.GetFieldNames(pcNamesLocal, &rgBstrNamesLocal);
-				var rgBstrNamesLocal_ = new SysFreeStringSafeHandle((global::System.IntPtr)rgBstrNamesLocal, true);
+				HRESULT __result = this.GetFieldNames(pcNamesLocal, rgBstrNamesLocal);
+				var rgBstrNamesLocal_ = new SysFreeStringSafeHandle((global::System.IntPtr)rgBstrNamesLocal[0], true);
 				rgBstrNames = rgBstrNamesLocal_;
+				for (int i = 1; i < rgBstrNamesBuffer.Length; i++)
+				{
+					new SysFreeStringSafeHandle((global::System.IntPtr)rgBstrNamesLocal[i], true).Dispose();
+				}
 				return __result;
 			}
 		}
