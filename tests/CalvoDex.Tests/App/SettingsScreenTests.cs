@@ -2,6 +2,7 @@ using CalvoDex.App.Services;
 using Microsoft.Data.Sqlite;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 
 namespace CalvoDex.Tests.App;
@@ -105,6 +106,16 @@ public sealed class SettingsScreenTests
         var program = await RunningProgram.StartAsync(data);
         await program.ToggleAsync("PlanRemindersToggle");
         await program.WaitUntilAsync(() => DesktopThemeServices.Settings.CurrentAppearance.ShowPlanReminders);
+        // the switch's template: its On state moves the knob and shows the on fill of the knob's bounds
+        var (on, knob, bounds) = await program.OnUiAsync(() =>
+        {
+            var root = (FrameworkElement)VisualTreeHelper.GetChild(program.Find<ToggleSwitch>("PlanRemindersToggle"), 0);
+            return (VisualStateManager.GetVisualStateGroups(root).SelectMany(g => g.States).Single(s => s.Name == "On").Setters.OfType<Setter>()
+                .Select(s => (((ElementNameSubject)s.Target.Target).ElementInstance, s.Target.Path.Path, s.Value)).ToList(),
+                root.FindName("KnobTranslateTransform"), (Microsoft.UI.Xaml.Shapes.Rectangle)root.FindName("SwitchKnobBounds"));
+        });
+        Assert.Equal([(knob, "X", (object)"20"), (bounds, "Opacity", "1")], on);
+        Assert.Same(Application.Current.Resources["DesktopSwitchOnBrush"], bounds.Fill);
         await program.StopAsync();
         Assert.Contains("\"ShowPlanReminders\":true", await ReadConfigAsync(data, "DesktopAppearance"));
 

@@ -79,6 +79,7 @@ internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 						__that._component_1 = __p4;
 					this.__nameScope.RegisterName("SwitchKnobBounds", __p4);
 						__that.SwitchKnobBounds = __p4;
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p4, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "DesktopSwitchOnBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p4, __baseUri_DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282);
 						__p4.CreationComplete();
 					})));
@@ -121,12 +122,20 @@ internal partial class __DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282
 				this.__nameScope.RegisterName("DesktopSwitchRoot", __p8);
 				__that.DesktopSwitchRoot = __p8;
 				__that.ToggleStates = new Microsoft.UI.Xaml.VisualStateGroup() { Name = @"ToggleStates" };
-				__that.ToggleStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"On" });
+				__that.ToggleStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"On", Setters =
+				{
+					new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_KnobTranslateTransformSubject, "X"), Value = "20" },
+					new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SwitchKnobBoundsSubject, "Opacity"), Value = "1" },
+				} });
 				__that.ToggleStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"Off" });
 				__that.CommonStates = new Microsoft.UI.Xaml.VisualStateGroup() { Name = @"CommonStates" };
 				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"Normal" });
 				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"Dragging" });
-				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"PointerOver" });
+				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"PointerOver", Setters =
+				{
+					(__that._component_2 = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_OuterBorderSubject, "Fill"), Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopSwitchOffHoverBrush", typeof(object), context: GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()) }, "DesktopSwitchOffHoverBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false)),
+					(__that._component_3 = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SwitchKnobBoundsSubject, "Fill"), Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("DesktopSwitchOnHoverBrush", typeof(object), context: GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext()) }, "DesktopSwitchOnHoverBrush", GlobalStaticResources.ResourceDictionarySingleton__DesktopThemeResources_6451a422f2ceae5fcbc9fc0e1f82b282.GetParseContext(), true, false)),
+				} });
 				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"Pressed" });
 				__that.CommonStates.States.Add(new global::Microsoft.UI.Xaml.VisualState() { Name = @"Disabled" });
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p8, new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.VisualStateGroup>()
